@@ -1,5 +1,4 @@
 using AssemblyCSharp;
-using com.qualetix.miviro;
 using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.UI;

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using LitJson;
 using AssemblyCSharp;
-using com.qualetix.miviro;
 using Google.Protobuf;
 using Define;
 

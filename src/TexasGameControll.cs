@@ -4,7 +4,6 @@ using System.Collections;
 using System.Linq;
 using UnityEngine;
 using Spine;
-using SimpleJson;
 using LitJson;
 using UnityEngine.UI;
 using DG.Tweening;

@@ -31,8 +31,8 @@ public class TexasGameManager : MonoBehaviour
         // Resumes message flow, then asks for the table status, so OnTableNotify can rebuild the
         // whole table.
         MessageControl.GetControl().Resume();
-        MessageControl.GetControl().SendData(100, 100);//百人大厅通知
-        MessageControl.GetControl().SendData(150, TexasDefine.TableStatus);
+        MessageControl.GetControl().SendData(100, 100, null);//百人大厅通知
+        MessageControl.GetControl().SendData(150, TexasDefine.TableStatus, null);
         Debug.LogError("开始准备了");
         AddEventListen();
     }

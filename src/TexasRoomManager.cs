@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using AssemblyCSharp;
+using Texasholdem;
 using Google.Protobuf;
 /// <summary>
 /// Stake-room picker. It lives across scene loads (DontDestroyOnLoad in Start) until the back

@@ -158,7 +158,7 @@ public class UITool : MonoBehaviour {
         {
             Destroy(GameroomManager.getinstnce.gameObject);
         }
-        UIHallMain.instance.RemoveEventPeldaVanLogin();
+        UIHallMain.instance.RemoveEventDXGameLogin();
         MyInfo.Myinfo.account = string.Empty;
         MyInfo.Myinfo.password = string.Empty;
         // Saved credentials are emptied too. OutTime clears only the in-memory ones and keeps the
@@ -179,7 +179,7 @@ public class UITool : MonoBehaviour {
         if (UIHallMain.instance != null)//判断是否销毁了
         {
             Destroy(UIHallMain.instance.Loading.gameObject);//登录界面销毁微信登录事件
-            UIHallMain.instance.RemoveEventPeldaVanLogin();
+            UIHallMain.instance.RemoveEventDXGameLogin();
         }
 
 

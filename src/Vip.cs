@@ -1,4 +1,5 @@
 using UnityEngine;
+using AssemblyCSharp;
 using UnityEngine.UI;
 
 public class Vip : MonoBehaviour {

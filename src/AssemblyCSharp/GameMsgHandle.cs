@@ -312,7 +312,11 @@ namespace AssemblyCSharp
 
         private void OnVersion(byte[] data)
         {
-            GameDBVersion versionInfo;
+            GameDBVersion versionInfo = GameDBVersion.Parser.ParseFrom(data);
+            if (EventUpdateVersion != null)
+            {
+                EventUpdateVersion(versionInfo);
+            }
         }
 
 

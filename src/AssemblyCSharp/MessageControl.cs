@@ -5,6 +5,7 @@ namespace AssemblyCSharp
 {
 	public class MessageControl : MonoBehaviour
 	{
+		public enum ChannelType { Login = GameType.LoginCommon, HALL = GameType.GameCommon }
 		private SocketThread mMsgThread;
 
 		static EventDispatch mDispatch = null;

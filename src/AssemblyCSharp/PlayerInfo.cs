@@ -537,7 +537,7 @@ public class PrivateTableUserList {
 //私房结算
 public class PrivateScoreboard {
     private static PrivateScoreboard instance;
-    public List<SettlementInfo> scoreboardinfos = new List<SettlementInfo>();
+    public List<Texasholdem.SettlementInfo> scoreboardinfos = new List<Texasholdem.SettlementInfo>();
     public List<int> index = new List<int>();
 
     private PrivateScoreboard() { }

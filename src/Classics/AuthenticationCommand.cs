@@ -1,0 +1,4 @@
+namespace Classics
+{
+    public enum AuthenticationCommand { GameLogout = AssemblyCSharp.GameCommon.GameLogout }
+}

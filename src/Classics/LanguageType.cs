@@ -1,0 +1,4 @@
+namespace Classics
+{
+    public enum LanguageType { English = 0, Chinese = 1 }
+}

@@ -1,0 +1,4 @@
+namespace Classics
+{
+    public enum MainCommand { Authentication = AssemblyCSharp.GameType.GameCommon, Classics = AssemblyCSharp.GameType.GameTable }
+}

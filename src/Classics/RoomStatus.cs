@@ -1,0 +1,4 @@
+namespace Classics
+{
+    public enum RoomStatus { Flop = 3, Turn = 4, River = 5 }
+}

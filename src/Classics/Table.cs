@@ -1,0 +1,4 @@
+namespace Classics
+{
+    public enum Table { Wait = 1 }
+}

@@ -1,0 +1,4 @@
+namespace Classics
+{
+    public enum ToClassicsCommand { PlayerBetAction = ClassicsDefine.BetRequest, LeaveRoom = ClassicsDefine.PlayerLeave, KickOut = ClassicsDefine.Kickpeoples }
+}

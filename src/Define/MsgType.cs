@@ -1,0 +1,4 @@
+namespace Define
+{
+    public enum MsgType { ACTIVITY = AssemblyCSharp.GameType.LoginCommon }
+}

@@ -1,0 +1,4 @@
+namespace Define
+{
+    public enum RedPointShop { BINGO_SHOW_USER_PROFILE = AssemblyCSharp.LoginCommon.PersonData }
+}

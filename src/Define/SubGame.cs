@@ -1,0 +1,4 @@
+namespace Define
+{
+    public enum SubGame { SimulateBaccaratLogout = AssemblyCSharp.GameCommon.GameLogout }
+}

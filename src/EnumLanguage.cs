@@ -1,0 +1,1 @@
+public enum EnumLanguage { EN = 0, CN = 1 }

@@ -1,0 +1,4 @@
+namespace GameDefine
+{
+    public enum ModuleType { USER = AssemblyCSharp.GameType.GameCommon, CLASSICS_GAME = AssemblyCSharp.GameType.GameTable }
+}

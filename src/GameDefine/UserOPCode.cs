@@ -1,0 +1,4 @@
+namespace GameDefine
+{
+    public enum UserOPCode { USER_OP_LOGOUT = AssemblyCSharp.GameCommon.GameLogout }
+}

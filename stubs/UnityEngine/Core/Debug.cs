@@ -1,0 +1,14 @@
+// Stand-in for UnityEngine.Debug (Unity engine): messages go to standard error.
+using System;
+
+namespace UnityEngine
+{
+	public static class Debug
+	{
+		public static void Log(object message) => Console.Error.WriteLine(message);
+
+		public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
+
+		public static void LogException(Exception exception) => Console.Error.WriteLine("Exception: " + exception);
+	}
+}
