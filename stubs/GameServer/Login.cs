@@ -182,7 +182,8 @@ namespace GameServer
 			RequestAuthCode reply = new RequestAuthCode { PhoneNum = req.PhoneNum };
 			if (user != null && user.BindPhone != string.Empty && user.BindPhone == req.PhoneNum)
 			{
-				user.AuthCode = Random.Shared.Next(1000, 1000000).ToString();
+				// ChangePassword.OnSure takes codes of 6 characters or more.
+				user.AuthCode = Random.Shared.Next(100000, 1000000).ToString();
 				Console.WriteLine("SMS to " + user.BindPhone + ": code " + user.AuthCode);
 				reply.UserID = user.Id;
 				reply.IsConfirm = 1;
