@@ -206,7 +206,7 @@ namespace GameServer
 			session.Send(Activity, (int)ActivityMsg.M_CHANGE_PASSWORD, reply);
 		}
 
-		private bool LoggedIn(Session session)
+		public static bool LoggedIn(Session session)
 		{
 			if (session.User == null)
 			{

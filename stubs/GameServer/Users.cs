@@ -21,6 +21,12 @@ namespace GameServer
 		public long Diamond;
 		public long Experience;
 		public string Signature = string.Empty;
+		public int PlayGames;
+		public int WinGames;
+		public int VPNum;
+		public int MaxWin;
+		public string MaxCard = string.Empty;
+		public int Point;
 		public string Token = string.Empty;
 		public string AuthCode;
 		public int Logins;
