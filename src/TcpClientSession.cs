@@ -5,7 +5,7 @@ using AssemblyCSharp;
 
 /// <summary>
 /// The socket of a SocketThread: connects, reads frames with MessageDecoder and hands them to the
-/// thread; posts (1,10088) when connected, (1,10089) when the connection fails and (1,10090) when
+/// thread; posts (1,10088) when connected, (1,10089) when no connection is made within 10 s and (1,10090) when
 /// the server closes it.
 /// </summary>
 public class TcpClientSession {
@@ -16,15 +16,25 @@ public class TcpClientSession {
 
 	public void Connect (string nSvrUrl, int nPort, SocketThread nThread) {
 		mThread = nThread;
-		mClient = new TcpClient ();
-		try {
-			mClient.Connect (nSvrUrl, nPort);
-			mStream = mClient.GetStream ();
-		} catch (Exception e) {
-			UnityEngine.Debug.LogError ("Connect failed: " + e.Message);
-			mThread.Close ();
-			mThread.Dispatch (1, 10089, null);
-			return;
+		// A refused connect is tried again within the thread's 10 s connect window.
+		DateTime nEnd = DateTime.Now.AddSeconds (10);
+		while (true) {
+			mClient = new TcpClient ();
+			try {
+				mClient.Connect (nSvrUrl, nPort);
+				mStream = mClient.GetStream ();
+				break;
+			} catch (Exception e) {
+				mClient.Close ();
+				if (DateTime.Now < nEnd && mThread.isStart) {
+					Thread.Sleep (500);
+					continue;
+				}
+				UnityEngine.Debug.LogError ("Connect failed: " + e.Message);
+				mThread.Close ();
+				mThread.Dispatch (1, 10089, null);
+				return;
+			}
 		}
 		new Thread (OnReceive) { IsBackground = true }.Start ();
 		mThread.Dispatch (1, 10088, null);
