@@ -123,7 +123,6 @@ public class UITigerLineControll : MonoBehaviour {
     public Dictionary<int,List<int>> GetLineType(string sLine) 
     { 
         Dictionary<int, List<int>> nWinLine = new Dictionary<int, List<int>>();
-        List<int> nPosList = new List<int>();
         if (sLine == string.Empty) {
             return nWinLine;
         }
@@ -134,6 +133,7 @@ public class UITigerLineControll : MonoBehaviour {
         string[] nWinLineStrArr= sLine.Split('|');
         for (int i = 0; i < nWinLineStrArr.Length; i++) {
             if (nWinLineStrArr[i] != string.Empty) { 
+                List<int> nPosList = new List<int>();
                 string[] nPosArr = nWinLineStrArr[i].Split('_');
                 if (nPosArr[2] != string.Empty ) {
                     string[] nIndex = nPosArr[2].Split(',');

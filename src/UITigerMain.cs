@@ -136,6 +136,7 @@ public class UITigerMain : MonoBehaviour
         SetUserCoin(Facade.GetFacade().data.userInfo.UserCoin);
         StartCoroutine(UITool.instance.DownloadImage(Facade.GetFacade().data.userInfo.UserIcon, imgHead));
         // Uses the lowest step before any stake change: 100 × 25 = 2500.
+        text_StakeInfo.text = mStakeRange[0].ToString();
         text_StakeTotal.text = (mStakeRange[0] * 25).ToString();
         SetWinStake(WinCoinSum);
     }

@@ -24,6 +24,8 @@ namespace GameServer
 
 			Server server = new Server(host, port);
 			new Login(server, users, httpBase, version);
+			Games games = new Games(server);
+			new Tiger(server, games);
 			Http http = new Http(host, httpPort);
 			http.On("/download", req => HttpReply.Text("Game version " + version));
 

@@ -1,0 +1,67 @@
+// Stand-in for the game server's game router: game fast login (100,1), room enter (150,1504) and game logout (100,2) go to the module of the session's game.
+using System.Collections.Generic;
+using Define;
+
+namespace GameServer
+{
+	public interface IGame
+	{
+		void Enter(Session session, User user);
+		void Join(Session session, User user, byte[] data);
+		void Leave(Session session, User user);
+	}
+
+	public class Games
+	{
+		private readonly Dictionary<int, IGame> games = new Dictionary<int, IGame>();
+		private readonly Dictionary<Session, IGame> playing = new Dictionary<Session, IGame>();
+
+		public Games(Server server)
+		{
+			server.On(100, 1, OnFastLogin);
+			server.On(150, 1504, OnJoin);
+			server.On(100, 2, OnLeave);
+		}
+
+		public void Add(int gameType, IGame game)
+		{
+			games[gameType] = game;
+		}
+
+		private void OnFastLogin(Session session, byte[] data)
+		{
+			GameFastLoginInfo req = GameFastLoginInfo.Parser.ParseFrom(data);
+			IGame game;
+			if (session.User != null && games.TryGetValue(req.GameType, out game))
+			{
+				playing[session] = game;
+				game.Enter(session, session.User);
+			}
+		}
+
+		private IGame Playing(Session session)
+		{
+			IGame game;
+			return session.User != null && playing.TryGetValue(session, out game) ? game : null;
+		}
+
+		private void OnJoin(Session session, byte[] data)
+		{
+			IGame game = Playing(session);
+			if (game != null)
+			{
+				game.Join(session, session.User, data);
+			}
+		}
+
+		private void OnLeave(Session session, byte[] data)
+		{
+			IGame game = Playing(session);
+			if (game != null)
+			{
+				playing.Remove(session);
+				game.Leave(session, session.User);
+			}
+		}
+	}
+}
