@@ -377,10 +377,12 @@ namespace UnityEngine
 			{
 				for (var t = c.GetType(); t != typeof(MonoBehaviour); t = t.BaseType)
 					foreach (var f in t.GetFields(All))
-						if ((f.IsPublic || f.CustomAttributes.Any(a => a.AttributeType.Name.StartsWith("SerializeField"))) && !f.IsNotSerialized && !f.IsInitOnly && f.GetValue(c) == null)
+						if ((f.IsPublic || f.CustomAttributes.Any(a => a.AttributeType.Name.StartsWith("SerializeField"))) && !f.IsNotSerialized && !f.IsInitOnly)
 						{
-							var v = Placeholder(c, f);
-							if (v != null)
+							var wired = Mapped(c, f);
+							if (wired != null && wired.StartsWith("./"))
+								f.SetValue(c, Wired(c, f.FieldType, wired));
+							else if (f.GetValue(c) == null && Placeholder(c, f) is object v)
 								f.SetValue(c, v);
 						}
 			}
@@ -425,6 +427,19 @@ namespace UnityEngine
 			var g = new GameObject(name);
 			g.transform.parent = c.transform;
 			return component ? (object)g.GetComponent(type) : g;
+		}
+
+		// "field Script.field = ./A ./B": objects under the script's own that the scene wires in; a List takes them all.
+		static object Wired(Component c, Type type, string paths)
+		{
+			var elem = type.IsGenericType ? type.GetGenericArguments()[0] : type;
+			var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(elem));
+			foreach (var p in paths.Split(' ', StringSplitOptions.RemoveEmptyEntries))
+			{
+				var g = c.transform.Find(p.Substring(2)).gameObject;
+				list.Add(elem == typeof(GameObject) ? g : g.GetComponent(elem));
+			}
+			return type.IsGenericType ? list : list[0];
 		}
 
 		static string Mapped(Component c, FieldInfo f)
