@@ -19,7 +19,7 @@ public class CarnivalGameControll : MonoBehaviour
     Transform player;
 
     // 桌子上已有玩家数据
-    Dictionary<int, CarnivalPlayerView> deskPlayer = new Dictionary<int, CarnivalPlayerView>();
+    public Dictionary<int, CarnivalPlayerView> deskPlayer = new Dictionary<int, CarnivalPlayerView>();
 
     // 游戏内玩家数量
     int gamePlayerCount = 0;

@@ -33,6 +33,7 @@ namespace AssemblyCSharp
 			mHandles.Add (new HallMsgHandle ());
 			mHandles.Add (new TexasMsgHandle ());
 			mHandles.Add (new ClassicsMsgHandle ());
+			mHandles.Add (new CarnivalMsgHandle ());
 			mHandles.Add (new TigerMsgHandle ());
 			foreach (IMsgHandle nHandle in mHandles) {
 				nHandle.OnInit ();
