@@ -27,6 +27,7 @@ namespace GameServer
 			new Profile(server, users);
 			Games games = new Games(server);
 			new Tiger(server, games);
+			new Carnival(server, games);
 			Http http = new Http(host, httpPort);
 			http.On("/download", req => HttpReply.Text("Game version " + version));
 
