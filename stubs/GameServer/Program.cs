@@ -25,6 +25,13 @@ namespace GameServer
 			Server server = new Server(host, port);
 			new Login(server, users, httpBase, version);
 			Http http = new Http(host, httpPort);
+			new Shop(http, users);
+			new Bank(server);
+			new Mail(server);
+			new Friends(server, users);
+			new Quests(server);
+			new Feedback(server);
+			new Games(server);
 			http.On("/download", req => HttpReply.Text("Game version " + version));
 
 			http.Start();
