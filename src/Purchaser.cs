@@ -572,7 +572,7 @@ public class Purchaser : MonoBehaviour, IStoreListener
         data.Add("signtureData", json);
         data.Add("signture", signature);
         data.Add("orderNo", this.data["data"]["orderNo"].ToString());
-        data.Add("succ",p.ToString());
+        data.Add("succ",((int)p).ToString());
         StartCoroutine(PostGoogleReturn(googleurl, data, () => {
             TipManager.Instance.SetTipText(googledata["msg"].ToString().Split('|')[GameInfo.Language]);
             UIHallMain.instance.RefreshCoin();

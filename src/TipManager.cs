@@ -109,6 +109,8 @@ public class TipManager : MonoBehaviour
         GameLogoutInfo logout = new GameLogoutInfo();
         logout.UserID = Facade.GetFacade().data.userInfo.UserId;
         MessageControl.GetControl().SendData(100, 2, logout.ToByteArray());
+        // A game scene without its own code never resumes the messages paused by UIHallMain.ToScene.
+        MessageControl.GetControl().Resume();
     }
 
     public void OnQuit()
