@@ -16,11 +16,17 @@ namespace GameServer
 		private readonly Dictionary<int, IGame> games = new Dictionary<int, IGame>();
 		private readonly Dictionary<Session, IGame> playing = new Dictionary<Session, IGame>();
 
+		private static readonly GameType[] Empty = { GameType.GameBaccarat, GameType.GameCattle, GameType.GameFruit, GameType.BlackJack, GameType.Dice };
+
 		public Games(Server server)
 		{
 			server.On(100, 1, OnFastLogin);
 			server.On(150, 1504, OnJoin);
 			server.On(100, 2, OnLeave);
+			foreach (GameType game in Empty)
+			{
+				Add((int)game, new SoloGame());
+			}
 		}
 
 		public void Add(int gameType, IGame game)
@@ -62,6 +68,25 @@ namespace GameServer
 				playing.Remove(session);
 				game.Leave(session, session.User);
 			}
+		}
+	}
+
+	// A game whose player sits alone: the fast login seats, the enter request answers with the seat, the logout goes back to the hall.
+	public class SoloGame : IGame
+	{
+		public void Enter(Session session, User user)
+		{
+			session.Send(100, 101, new NotifySitDown { UserInfo = user.ToInfo() });
+		}
+
+		public void Join(Session session, User user, byte[] data)
+		{
+			session.Send(150, 1510, new Classics.TexasUserInfo { UserId = (int)user.Id, Name = user.NickName, Coin = user.Coin, UserIcon = user.Icon });
+		}
+
+		public void Leave(Session session, User user)
+		{
+			session.Send(100, 105, new NotifyGameLogout { UserID = user.Id });
 		}
 	}
 }

@@ -29,6 +29,12 @@ namespace GameServer
 			new Tiger(server, games);
 			new Carnival(server, games);
 			Http http = new Http(host, httpPort);
+			new Shop(http, users);
+			new Bank(server);
+			new Mail(server);
+			new Friends(server, users);
+			new Quests(server);
+			new Feedback(server);
 			http.On("/download", req => HttpReply.Text("Game version " + version));
 
 			http.Start();

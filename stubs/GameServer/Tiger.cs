@@ -7,7 +7,7 @@ using GameTiger;
 
 namespace GameServer
 {
-	public class Tiger : IGame
+	public class Tiger : SoloGame
 	{
 		public const int Lines = 25;
 		public const int Scatter = 101;
@@ -28,21 +28,6 @@ namespace GameServer
 			random = seed == null ? new Random() : new Random(int.Parse(seed));
 			games.Add((int)GameType.GameTiger, this);
 			server.On((int)MainGame.SlotTiger, CMD_Tiger.BetRequest, OnBet);
-		}
-
-		public void Enter(Session session, User user)
-		{
-			session.Send(100, 101, new NotifySitDown { UserInfo = user.ToInfo() });
-		}
-
-		public void Join(Session session, User user, byte[] data)
-		{
-			session.Send(150, 1510, new Classics.TexasUserInfo { UserId = (int)user.Id, Name = user.NickName, Coin = user.Coin, RoomId = "tiger" });
-		}
-
-		public void Leave(Session session, User user)
-		{
-			session.Send(100, 105, new NotifyGameLogout { UserID = user.Id });
 		}
 
 		// Symbols row by row from the top, 5 a row.
