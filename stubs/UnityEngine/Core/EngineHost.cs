@@ -311,8 +311,10 @@ namespace UnityEngine
 		internal static void KeepOnLoad(Object o)
 		{
 			var g = o as GameObject ?? (o as Component)?.gameObject;
-			if (g != null)
-				Root(g).keep = true;
+			if (g != null && g.transform.parent == null)
+				g.keep = true;
+			else if (g != null)
+				Debug.Log("Warning: DontDestroyOnLoad only works for root GameObjects or components on root GameObjects.");
 		}
 
 		internal static void DestroyLater(Object o, float t)
