@@ -24,6 +24,7 @@ namespace GameServer
 
 			Server server = new Server(host, port);
 			new Login(server, users, httpBase, version);
+			new Classic(server, users);
 			Http http = new Http(host, httpPort);
 			http.On("/download", req => HttpReply.Text("Game version " + version));
 

@@ -23,9 +23,13 @@ namespace GameServer
 			On(GameType.GLobalCommon, LoginCommon.Heart, (s, d) => { });
 		}
 
-		public void On(int mcmd, int scmd, Handler handler)
+		// Returns the handler it replaces, for a module that answers only part of a request's cases.
+		public Handler On(int mcmd, int scmd, Handler handler)
 		{
+			Handler old;
+			handlers.TryGetValue(mcmd << 16 | scmd, out old);
 			handlers[mcmd << 16 | scmd] = handler;
+			return old;
 		}
 
 		public void Start()

@@ -422,8 +422,7 @@ namespace UnityEngine
 				return live;
 			if (!component && type != typeof(GameObject))
 				return Blank(type, name);
-			var g = new GameObject(name);
-			g.transform.parent = c.transform;
+			var g = c.transform.Find(name).gameObject;
 			return component ? (object)g.GetComponent(type) : g;
 		}
 

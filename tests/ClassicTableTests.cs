@@ -1,0 +1,153 @@
+using System.Linq;
+using GameServer;
+using Xunit;
+
+namespace Tests
+{
+	public class ClassicTableTests
+	{
+		const string List = "ClassicRoom(Clone)/ListDi_image/New_field/scrollController/Viewport/Content/NorListItem(Clone)/";
+
+		static Client Hall(Server server, string account = "tester01")
+		{
+			var client = new Client(server);
+			client.RunUntil("scene GameHall", account == null ? new[] { "wait 1", "call ViewLogin.SendLogin", "wait 2" }
+				: new[] { "wait 1", "type InputTelNumber " + account, "type InputTelCode 12345678", "call ViewLogin.OnLoginClick", "wait 2" });
+			return client;
+		}
+
+		// Plays the user's turns (an action out of turn is ignored) until the screen shows the text.
+		static string Play(Client client, string text, params string[] lines)
+		{
+			string screen = "";
+			for (int i = 0; i < 60 && !screen.Contains(text); i++)
+				screen = client.Run(lines.Append("wait 0.5").ToArray());
+			return screen;
+		}
+
+		[Fact]
+		public void TierPickersGateByCoins()
+		{
+			using var server = new Server();
+			using var client = Hall(server);
+			Assert.Contains("TipManager/TextTip: Gold Inadequate", client.Run("call ToTexasManager.OnGold", "wait 0.5"));
+			Assert.Contains("Gold Inadequate", client.Run("call TexasRoomManager.OnDiamond", "wait 0.5"));
+			var screen = client.RunUntil("Seat5/Info/TextName: tester01", "call TexasRoomManager.OnSilver", "wait 2");
+			Assert.Contains("scene GameTexasFive", screen);
+			Assert.Contains("Canvas/blindCoinText: 50/100", screen);
+		}
+
+		[Fact]
+		public void RoomListShowsTheTiersRooms()
+		{
+			using var server = new Server();
+			using var client = Hall(server);
+			var screen = client.Run("call UIHallMain.toTexas", "wait 1");
+			Assert.Contains(List + "roomid: 1001", screen);
+			Assert.Contains(List + "peoplenum: 5/5", screen);
+			Assert.Contains(List + "peoplenum: 1/5", screen);
+			Assert.Contains(List + "limitnum: 1000/1000000", screen);
+			screen = client.Run("call RoomlistManager.ChangeLeftbtns 2", "call RoomlistManager.ChangeTopbtns False", "wait 1");
+			Assert.Contains(List + "blindnum: 10000/20000", screen);
+			Assert.DoesNotContain("roomid: 3001", screen);
+			Assert.Contains(List + "roomid: 3002", screen);
+		}
+
+		[Fact]
+		public void EnterAListedRoomOrQuickly()
+		{
+			using var server = new Server();
+			using var client = Hall(server);
+			Assert.Contains("The Room is full!", client.Run("call UIHallMain.toTexas", "wait 1", "call NorlistItems.EnterRoomOnClick"));
+			var screen = client.RunUntil("Seat5/Info/TextName", "call RoomlistManager.ChangeTopbtns False", "wait 1", "call NorlistItems.EnterRoomOnClick", "wait 2");
+			Assert.Contains("Canvas/roomIdText: 1002", screen);
+			client.RunUntil("scene GameHall", "click btnExit", "wait 1");
+			// 100,000 coins: the medium rooms.
+			screen = client.RunUntil("Seat5/Info/TextName", "call RoomlistManager.Quickenterroom", "wait 2");
+			Assert.Contains("Canvas/roomIdText: 2002", screen);
+		}
+
+		[Fact]
+		public void AHandGoesToAShowdownOrToTheOtherWhenFolding()
+		{
+			using var server = new Server("GAME_DECK_SEED=1");
+			using var client = Hall(server);
+			var screen = client.RunUntil("Seat5/CardArea/Card2", "call UIHallMain.toIdNewRoom 1003", "wait 2");
+			Assert.Contains("Canvas/player/Seat3/Info/TextName: Robot", screen);
+			screen = Play(client, "Canvas/Result/tWin: +", "click btnCall", "click btnCheack");
+			Assert.Contains("Canvas/PublicCard/Cards4", screen);
+			Assert.Contains("Seat5/CardTypeTips/CardType/", screen);
+			Assert.Contains("wins", server.Output);
+			screen = Play(client, "Fold", "click btnFold");
+			Assert.Contains("Seat5/imgOpType/TextOpType: Fold", screen);
+			Game.Until(() => server.Output.Split('\n').Count(l => l.Contains("wins")) == 2, 10, "no second winner");
+		}
+
+		[Fact]
+		public void AVipKicksAPlayerWhoGoesBackToTheHall()
+		{
+			using var server = new Server();
+			using var guest = Hall(server, null);
+			using var vip = Hall(server, "vip01");
+			guest.RunUntil("Seat5/Info/TextName", "call UIHallMain.toIdNewRoom 1002", "wait 2");
+			var screen = vip.RunUntil("Seat4/Info/TextName", "call UIHallMain.toIdNewRoom 1002", "wait 2");
+			screen = vip.Run("call ClassicsGameView.OnPlayerList", "wait 1");
+			Assert.Contains("ClassicsPlayerItem(Clone)/userid: Guest", screen);
+			vip.Run("call ClassicsPlayerlsItem.OnClickShowbtn", "call ClassicsPlayerManager.KickOutOnclick");
+			Assert.Contains("TextTip: You have been kicked out of the room.", guest.RunUntil("kicked", "wait 0.5"));
+			Assert.Contains("scene GameHall", guest.RunUntil("scene GameHall", "wait 2"));
+		}
+
+		[Fact]
+		public void ARobotTopsUpAfterLosingAllItsCoins()
+		{
+			using var server = new Server("GAME_DECK_SEED=1");
+			using var client = Hall(server);
+			client.RunUntil("Seat5/CardArea/Card2", "call UIHallMain.toIdNewRoom 1002", "wait 2");
+			// All in with the raise slider: the robot calls its 50000.
+			var screen = Play(client, "Seat2/Info/imgCoin/TextCoin: 0", "call ClassicsGameView.OnRaise", "call ClassicsGameView.SetCurBetCount 100", "call ClassicsGameView.OnRaise");
+			screen = client.RunUntil("Seat2/Info/imgCoin/TextCoin: 50000", "wait 0.5");
+			Assert.Contains("Seat5/Info/imgCoin/TextCoin: 150000", screen);
+		}
+
+		[Fact]
+		public void LeavingBetweenHandsReopensTheRoomList()
+		{
+			using var server = new Server();
+			using var client = Hall(server);
+			client.RunUntil("Seat5/Info/TextName", "call UIHallMain.toIdNewRoom 1003", "wait 2");
+			var screen = client.RunUntil(List + "roomid", "click btnExit", "wait 2");
+			Assert.Contains("scene GameHall", screen);
+			Assert.Contains(List + "peoplenum: 3/5", screen);
+		}
+
+		[Fact]
+		public void RefusedEntriesTipAndLogOut()
+		{
+			using var server = new Server();
+			using var client = Hall(server);
+			Assert.Contains("The Room is full!", client.RunUntil("full", "call UIHallMain.toIdNewRoom 1001", "wait 0.5"));
+			Assert.Contains("Gold Inadequate", client.RunUntil("Inadequate", "wait 2", "call UIHallMain.toIdHighRoom 3002", "wait 0.5"));
+			Assert.Contains("Room is close", client.RunUntil("close", "wait 2", "call UIHallMain.toIdNewRoom 1009", "wait 0.5"));
+			Assert.Equal(3, server.Output.Split('\n').Count(l => l.StartsWith("enter ")));
+			Assert.Contains("scene GameHall", client.Run("wait 2"));
+		}
+
+		[Fact]
+		public void HandsRankAsHoldem()
+		{
+			// Cards: suit * 13 + rank, rank 0 a two .. 12 an ace.
+			int[] royal = { 12, 11, 10, 9, 8, 13, 27 };
+			Assert.Equal(1, Hands.Best(royal).Type);
+			Assert.Equal(2, Hands.Best(new[] { 12, 0, 1, 2, 3, 20, 40 }).Type);
+			Assert.Equal(6, Hands.Best(new[] { 12, 13 + 0, 1, 26 + 2, 3, 44, 48 }).Type);
+			Assert.Equal(4, Hands.Best(new[] { 5, 18, 31, 7, 20, 33, 0 }).Type);
+			Assert.Equal(8, Hands.Best(new[] { 5, 18, 7, 20, 9, 22, 0 }).Type);
+			Assert.Equal(10, Hands.Best(new[] { 0, 15, 30, 45, 11, 8, 5 }).Type);
+			Assert.Equal(new[] { 0, 1, 2, 3, 4 }, Hands.Best(royal).Index);
+			// Kickers decide: a pair of aces with a king beats one with a queen; the wheel loses to a six-high straight.
+			Assert.True(Hands.Best(new[] { 12, 25, 11, 0, 2 }).Score > Hands.Best(new[] { 12, 25, 10, 0, 2 }).Score);
+			Assert.True(Hands.Best(new[] { 4, 16, 28, 40, 13 }).Score > Hands.Best(new[] { 12, 13, 27, 41, 3 }).Score);
+		}
+	}
+}
