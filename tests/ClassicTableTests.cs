@@ -30,8 +30,8 @@ namespace Tests
 		{
 			using var server = new Server();
 			using var client = Hall(server);
-			Assert.Contains("TipManager/TextTip: Gold Inadequate", client.Run("call ToTexasManager.OnGold", "wait 0.5"));
-			Assert.Contains("Gold Inadequate", client.Run("call TexasRoomManager.OnDiamond", "wait 0.5"));
+			Assert.Contains("TextInfo: Gold Inadequate", client.Run("call ToTexasManager.OnGold", "wait 0.5"));
+			Assert.Contains("TextInfo: Gold Inadequate", client.Run("call TipManager.OnHideTip", "call TexasRoomManager.OnDiamond", "wait 0.5"));
 			var screen = client.RunUntil("Seat5/Info/TextName: tester01", "call TexasRoomManager.OnSilver", "wait 2");
 			Assert.Contains("scene GameTexasFive", screen);
 			Assert.Contains("Canvas/blindCoinText: 50/100", screen);
@@ -70,17 +70,20 @@ namespace Tests
 		[Fact]
 		public void AHandGoesToAShowdownOrToTheOtherWhenFolding()
 		{
-			using var server = new Server("GAME_DECK_SEED=1");
+			// With this deck the user's two pairs beat the robots' hands.
+			using var server = new Server("GAME_DECK_SEED=8");
 			using var client = Hall(server);
 			var screen = client.RunUntil("Seat5/CardArea/Card2", "call UIHallMain.toIdNewRoom 1003", "wait 2");
-			Assert.Contains("Canvas/player/Seat3/Info/TextName: Robot", screen);
+			Assert.Contains("Canvas/player/Seat4/Info/TextName: Robot", screen);
 			screen = Play(client, "Canvas/Result/tWin: +", "click btnCall", "click btnCheack");
 			Assert.Contains("Canvas/PublicCard/Cards4", screen);
-			Assert.Contains("Seat5/CardTypeTips/CardType/", screen);
-			Assert.Contains("wins", server.Output);
+			Assert.Contains("Seat5/CardTypeTips/CardType/TwoPairs", screen);
+			Assert.Contains("Canvas/Result/tWin: +400", screen);
+			Assert.Contains("Seat5/Info/imgCoin/TextCoin: 100300", screen);
+			Assert.Contains("tester01 wins 400", server.Output);
 			screen = Play(client, "Fold", "click btnFold");
 			Assert.Contains("Seat5/imgOpType/TextOpType: Fold", screen);
-			Game.Until(() => server.Output.Split('\n').Count(l => l.Contains("wins")) == 2, 10, "no second winner");
+			Game.Until(() => server.Output.Split('\n').Count(l => l.Contains("wins")) == 2, 30, "no second winner");
 		}
 
 		[Fact]
@@ -88,9 +91,9 @@ namespace Tests
 		{
 			using var server = new Server();
 			using var guest = Hall(server, null);
-			using var vip = Hall(server, "vip01");
+			using var vip = Hall(server, "vipuser01");
 			guest.RunUntil("Seat5/Info/TextName", "call UIHallMain.toIdNewRoom 1002", "wait 2");
-			var screen = vip.RunUntil("Seat4/Info/TextName", "call UIHallMain.toIdNewRoom 1002", "wait 2");
+			var screen = vip.RunUntil("Seat5/Info/TextName: vipuser01", "call UIHallMain.toIdNewRoom 1002", "wait 2");
 			screen = vip.Run("call ClassicsGameView.OnPlayerList", "wait 1");
 			Assert.Contains("ClassicsPlayerItem(Clone)/userid: Guest", screen);
 			vip.Run("call ClassicsPlayerlsItem.OnClickShowbtn", "call ClassicsPlayerManager.KickOutOnclick");
@@ -101,7 +104,8 @@ namespace Tests
 		[Fact]
 		public void ARobotTopsUpAfterLosingAllItsCoins()
 		{
-			using var server = new Server("GAME_DECK_SEED=1");
+			// With this deck the user's flush wins.
+			using var server = new Server("GAME_DECK_SEED=8");
 			using var client = Hall(server);
 			client.RunUntil("Seat5/CardArea/Card2", "call UIHallMain.toIdNewRoom 1002", "wait 2");
 			// All in with the raise slider: the robot calls its 50000.

@@ -40,7 +40,7 @@ namespace GameServer
 					rooms.Add(t);
 				}
 			}
-			users.Add("vip01", GameInfo.UserMd5("12345678" + "vip01"), string.Empty, "vip01", string.Empty).Vip = 1;
+			users.Add("vipuser01", GameInfo.UserMd5("12345678" + "vipuser01"), string.Empty, "vipuser01", string.Empty).Vip = 1;
 
 			Handler list = null, login = null, logout = null;
 			list = server.On(GameType.LoginCommon, LoginCommon.Primary, (s, d) => OnRoomList(s, d, list));
