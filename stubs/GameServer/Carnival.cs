@@ -21,7 +21,7 @@ namespace GameServer
 			server.On(150, 1306, (s, d) => OnTable(s));
 		}
 
-		public void Enter(Session session, User user)
+		public void Enter(Session session, User user, int gameType)
 		{
 			OnFastLogin(session);
 		}

@@ -6,7 +6,7 @@ namespace GameServer
 {
 	public interface IGame
 	{
-		void Enter(Session session, User user);
+		void Enter(Session session, User user, int gameType);
 		void Join(Session session, User user, byte[] data);
 		void Leave(Session session, User user);
 	}
@@ -41,7 +41,7 @@ namespace GameServer
 			if (session.User != null && games.TryGetValue(req.GameType, out game))
 			{
 				playing[session] = game;
-				game.Enter(session, session.User);
+				game.Enter(session, session.User, req.GameType);
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace GameServer
 	// A game whose player sits alone: the fast login seats, the enter request answers with the seat, the logout goes back to the hall.
 	public class SoloGame : IGame
 	{
-		public void Enter(Session session, User user)
+		public void Enter(Session session, User user, int gameType)
 		{
 			session.Send(100, 101, new NotifySitDown { UserInfo = user.ToInfo() });
 		}

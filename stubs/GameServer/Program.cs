@@ -28,6 +28,7 @@ namespace GameServer
 			Games games = new Games(server);
 			new Tiger(server, games);
 			new Carnival(server, games);
+			new Classic(server, users, games);
 			Http http = new Http(host, httpPort);
 			new Shop(http, users);
 			new Bank(server);
