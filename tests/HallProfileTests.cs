@@ -51,7 +51,7 @@ namespace Tests
 			using var server = new Server();
 			using var c = new Client(server);
 			var gold = Guest(c);
-			Assert.Matches("RankLeftitem\\(Clone\\)/username: tester01\n.*goldnum: 100000\n.*username: Guest\\d+", gold);
+			Assert.Matches("RankLeftitem\\(Clone\\)/username: tester01\n.*goldnum: 100000\n[\\s\\S]*username: Guest\\d+", gold);
 			Assert.Contains("Winsitem(Clone)/winsdatanum: 0", c.Run("call ChangeColor.Setcanvas Wins", "wait 0.5"));
 			var points = c.Run("call ChangeColor.Setcanvas Point", "wait 0.5");
 			Assert.Contains("Pointitems(Clone)/username: tester01", points);

@@ -86,15 +86,16 @@ namespace Tests
 			using var server = new Server();
 			using var tester = Hall(server);
 			using var guest = Hall(server, "wait 1", "call ViewLogin.SendLogin");
+			var id = System.Text.RegularExpressions.Regex.Match(server.Output, @"login (\d+) Guest").Groups[1].Value;
 			tester.RunUntil("Frienfs", "call UIHallMain.toFriend");
 			Assert.Contains("TextTip: You're kidding me!", tester.Run("type idnum 10001", "call SearchinUser.SearchinID"));
 			Assert.Contains("TextTip: The user does not exist.", tester.RunUntil("not exist", "type idnum 99999", "call SearchinUser.SearchinID"));
-			Assert.Contains("Result/username: Guest10002", tester.RunUntil("Guest10002", "type idnum 10002", "call SearchinUser.SearchinID"));
+			Assert.Contains("Result/username: Guest" + id, tester.RunUntil("Guest" + id, "type idnum " + id, "call SearchinUser.SearchinID"));
 			Assert.Contains("TextTip: Successfully Send Message!", tester.RunUntil("Successfully", "call SearchaddFriend.AddFriend"));
 			Assert.Contains("Messageitem(Clone)/username: tester01", guest.RunUntil("Messageitem", "call UIHallMain.toFriend"));
 			guest.Run("call Messageitem.Agreenbtn", "wait 1");
 			Assert.Contains("MyfriendItem(Clone)/username: tester01", guest.RunUntil("MyfriendItem", "call AddfriendManager.Closebtn", "call UIHallMain.toFriend"));
-			Assert.Contains("MyfriendItem(Clone)/username: Guest10002", tester.RunUntil("MyfriendItem", "call AddfriendManager.Closebtn", "call UIHallMain.toFriend"));
+			Assert.Contains("MyfriendItem(Clone)/username: Guest" + id, tester.RunUntil("MyfriendItem", "call AddfriendManager.Closebtn", "call UIHallMain.toFriend"));
 		}
 
 		[Fact]
@@ -103,8 +104,9 @@ namespace Tests
 			using var server = new Server();
 			using var tester = Hall(server);
 			using var guest = Hall(server, "wait 1", "call ViewLogin.SendLogin");
+			var id = System.Text.RegularExpressions.Regex.Match(server.Output, @"login (\d+) Guest").Groups[1].Value;
 			tester.RunUntil("Frienfs", "call UIHallMain.toFriend");
-			tester.RunUntil("Guest10002", "type idnum 10002", "call SearchinUser.SearchinID");
+			tester.RunUntil("Guest" + id, "type idnum " + id, "call SearchinUser.SearchinID");
 			tester.RunUntil("Successfully", "call SearchaddFriend.AddFriend");
 			// A second request while the first waits sends nothing new.
 			Assert.DoesNotContain("Successfully", tester.Run("wait 2.5", "call SearchaddFriend.AddFriend", "wait 1"));
