@@ -205,7 +205,7 @@ public class CreatRoomMas : MonoBehaviour
         if (RoomBild.value < 0.9)
         {
             RoomBild.value += 0.166f;
-            RoomBildText(RoomBild.value + "");
+            RoomBildText(RoomBild.value.ToString("G7"));
             subtract.gameObject.SetActive(true);
         }
     }
@@ -215,7 +215,7 @@ public class CreatRoomMas : MonoBehaviour
         if (RoomBild.value > 0)
         {
             RoomBild.value -= 0.166f;
-            RoomBildText(RoomBild.value + "");
+            RoomBildText(RoomBild.value.ToString("G7"));
             add.gameObject.SetActive(true);
         }
     }

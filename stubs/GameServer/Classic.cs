@@ -187,11 +187,21 @@ namespace GameServer
 		public readonly string RoomId;
 
 		public ClassicTable(Server server, int tier, string roomId, Random random)
-			: base(server, 5, new long[] { 50, 1000, 10000 }[tier - 1], random)
+			: this(server, 5, new long[] { 50, 1000, 10000 }[tier - 1], roomId, random)
 		{
 			Tier = tier;
-			RoomId = roomId;
 			RobotCoin = Blind * 1000;
+		}
+
+		protected ClassicTable(Server server, int seats, long blind, string roomId, Random random) : base(server, seats, blind, random)
+		{
+			RoomId = roomId;
+		}
+
+		// The code a message of the classic table goes out on; another table may send the same messages on its own codes.
+		protected virtual int Code(int scmd)
+		{
+			return scmd;
 		}
 
 		public void Others(Seat me, Action<Seat, IMessage> send, IMessage msg)
@@ -206,7 +216,7 @@ namespace GameServer
 		{
 			foreach (Seat s in Seated.Where(s => !s.Robot))
 			{
-				s.Session.Send(GameType.GameTable, scmd, msg(s));
+				s.Session.Send(GameType.GameTable, Code(scmd), msg(s));
 			}
 		}
 

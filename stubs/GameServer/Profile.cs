@@ -68,7 +68,7 @@ namespace GameServer
 		{
 			if (Login.LoggedIn(session))
 			{
-				session.Send(Activity, LoginCommon.AmountCount, new Amount { UserId = session.User.Id, Amount_ = session.User.Coin, VipLevel = session.User.Vip });
+				session.Send(Activity, LoginCommon.AmountCount, new Amount { UserId = session.User.Id, Amount_ = session.User.Coin, RoomCard = session.User.Cards, VipLevel = session.User.Vip });
 			}
 		}
 

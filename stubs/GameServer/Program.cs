@@ -29,6 +29,7 @@ namespace GameServer
 			new Tiger(server, games);
 			new Carnival(server, games);
 			new Classic(server, users, games);
+			new Texas(server, users, games);
 			Http http = new Http(host, httpPort);
 			new Shop(http, users);
 			new Bank(server);

@@ -18,6 +18,7 @@ namespace GameServer
 		public int Level = 1;
 		public int Vip;
 		public long Coin;
+		public int Cards;
 		public long Diamond;
 		public long Experience;
 		public string Signature = string.Empty;
@@ -43,6 +44,7 @@ namespace GameServer
 				UserLevel = Level,
 				UserVip = Vip,
 				UserCoin = Coin,
+				Cards = Cards,
 				UserDiamond = Diamond,
 				Experience = Experience,
 				RegisterMac = Machine,
