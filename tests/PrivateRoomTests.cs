@@ -1,0 +1,284 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using GameServer;
+using Google.Protobuf;
+using Texasholdem;
+using Xunit;
+
+namespace Tests
+{
+	public class PrivateRoomTests
+	{
+		const string Cell = "Privateitem(Clone)/";
+
+		static Client Hall(Tests.Server server, string account = "tester01")
+		{
+			var client = new Client(server);
+			client.RunUntil("scene GameHall", account == null ? new[] { "wait 1", "call ViewLogin.SendLogin", "wait 2" }
+				: new[] { "wait 1", "type InputTelNumber " + account, "type InputTelCode 12345678", "call ViewLogin.OnLoginClick", "wait 2" });
+			return client;
+		}
+
+		// Creates a room from the friends' room list: blinds 50/100 (buy-in 10000), with re-buys, with the password if any.
+		static string Create(Client client, string password = "")
+		{
+			client.Run("call UIHallMain.toGoldFriendRoom", "wait 1", "call PrivateRoomManager.CreatRoomOnclick", "wait 0.5",
+				"call CreatRoomMas.BildAdd", "call CreatRoomMas.BildAdd", "call CreatRoomMas.BildAdd", "click Blind1", "call CreatRoomMas.Onclick");
+			return client.RunUntil("Seat9/Info/TextName", "type Password " + password, "call CreatRoomMas.Confirm", "wait 2");
+		}
+
+		static string Join(Client client)
+		{
+			return client.RunUntil("Seat9/Info/TextName", "call UIHallMain.toGoldFriendRoom", "wait 1", "call Privateitem.JoinRoomOnClick", "wait 2");
+		}
+
+		// The master and a second player at one table, the hand started.
+		static void Started(Client master, Client other)
+		{
+			Create(master);
+			Join(other);
+			master.RunUntil("Seat9/CardArea/Card1", "click strat", "wait 5");
+		}
+
+		static string Play(Client client, string text, params string[] lines)
+		{
+			string screen = "";
+			for (int i = 0; i < 60 && !screen.Contains(text); i++)
+				screen = client.Run(lines.Append("wait 0.5").ToArray());
+			return screen;
+		}
+
+		[Fact]
+		public void FriendsRoomsAreListedRefreshedAndSearched()
+		{
+			using var server = new Tests.Server();
+			using var tester = Hall(server);
+			using var vip = Hall(server, "vipuser01");
+			using var guest = Hall(server, null);
+			Create(tester, "1234");
+			var screen = guest.Run("call UIHallMain.toGoldFriendRoom", "wait 1");
+			Assert.Contains(Cell + "roomname: Room for tester01", screen);
+			Assert.Contains(Cell + "peoplenum: 1/9", screen);
+			Assert.Contains(Cell + "blindnum: 50/100", screen);
+			Create(vip);
+			screen = guest.Run("call PrivateRoomManager.RequestRefresh", "wait 1");
+			Assert.Contains(Cell + "roomid: 100001", screen);
+			Assert.Contains(Cell + "roomid: 100002", screen);
+			screen = guest.Run("type fieldwords 100002", "call PrivateRoomManager.CheckOnclick", "wait 1");
+			Assert.DoesNotContain("roomid: 100001", screen);
+			Assert.Contains(Cell + "roomname: Room for vipuser01", screen);
+		}
+
+		[Fact]
+		public void CreatingTakesATicketAndMakesTheUserTheMaster()
+		{
+			using var server = new Tests.Server();
+			using var guest = Hall(server, null);
+			Assert.Contains("Room ticket is insufficient", guest.Run("call UIHallMain.toGoldFriendRoom", "wait 1", "call PrivateRoomManager.CreatRoomOnclick"));
+			using var tester = Hall(server);
+			var screen = Create(tester, "1234");
+			Assert.Contains("scene GameTexas", screen);
+			Assert.Contains("Canvas/strat", screen);
+			Assert.Contains("Canvas/roomIdText: 100001", screen);
+			Assert.Contains("Canvas/blindCoinText: 50/100", screen);
+			Assert.Contains("Seat9/Info/imgCoin/TextCoin: 10000", screen);
+			Assert.Contains("room 100001 created by 10001", server.Output);
+		}
+
+		[Fact]
+		public void ALockedRoomAsksForItsPin()
+		{
+			using var server = new Tests.Server();
+			using var tester = Hall(server);
+			using var vip = Hall(server, "vipuser01");
+			Create(tester, "1234");
+			var screen = vip.Run("call UIHallMain.toGoldFriendRoom", "wait 1", "call Privateitem.JoinRoomOnClick", "call JoinRoomManger.joinForID");
+			Assert.Contains("enter your PIN!", screen);
+			screen = vip.Run("call TipManager.OnHideTip", "type RommID 0000", "call JoinRoomManger.joinForID", "wait 1");
+			Assert.Contains("Wrong password", screen);
+			Assert.Contains("scene GameHall", vip.RunUntil("scene GameHall", "wait 1"));
+			screen = vip.RunUntil("Seat9/Info/TextName", "call TipManager.OnHideTip", "call UIHallMain.toGoldFriendRoom", "wait 1",
+				"call Privateitem.JoinRoomOnClick", "type RommID 1234", "call JoinRoomManger.joinForID", "wait 2");
+			Assert.Contains("Seat9/Info/TextName: vipuser01", screen);
+			Assert.Contains("Info/TextName: tester01", screen);
+		}
+
+		[Fact]
+		public void TheMasterStartsWithAnotherPlayer()
+		{
+			using var server = new Tests.Server();
+			using var tester = Hall(server);
+			using var vip = Hall(server, "vipuser01");
+			Create(tester);
+			Assert.Contains("TextTip: Not enough players to start the game.", tester.Run("click strat", "wait 1"));
+			Join(vip);
+			var screen = tester.RunUntil("Seat9/CardArea/Card1", "call TipManager.OnHideTip", "click strat", "wait 5");
+			Assert.DoesNotContain("Canvas/strat", screen);
+			Assert.Contains("vipuser01", screen);
+			Assert.Contains("Seat9/CardArea/Card2", vip.RunUntil("Seat9/CardArea/Card2", "wait 1"));
+		}
+	
+		[Fact]
+		public void ALoserBuysChipsAgain()
+		{
+			// With this deck the second player's all-in loses to the master's flush.
+			using var server = new Tests.Server("GAME_DECK_SEED=8");
+			using var tester = Hall(server);
+			using var vip = Hall(server, "vipuser01");
+			Started(tester, vip);
+			Play(vip, "Seat9/imgOpType/TextOpType: AllIn", "call TexasGameView.OnAllIn");
+			Play(tester, "Seat9/imgOpType/TextOpType: Call", "click btnCall");
+			var screen = vip.RunUntil("buy counters again", "wait 1");
+			Assert.Contains("Seat9/Info/imgCoin/TextCoin: 0", screen);
+			Assert.Contains("Seat9/Info/imgCoin/TextCoin: 10000", vip.RunUntil("TextCoin: 10000", "call TexasGameView.ONAgreeCoins", "wait 1"));
+			Assert.Contains("Seat4/Info/imgCoin/TextCoin: 10000", tester.RunUntil("Seat4/Info/imgCoin/TextCoin: 10000", "wait 1"));
+		}
+
+		[Fact]
+		public void OnlyTheMasterKicks()
+		{
+			using var server = new Tests.Server();
+			using var tester = Hall(server);
+			using var vip = Hall(server, "vipuser01");
+			Create(tester);
+			Join(vip);
+			Assert.Contains("You are not a homeowner, not kick people.", vip.Run("click btnkickout", "wait 0.5"));
+			var screen = tester.Run("click btnkickout", "wait 1");
+			Assert.Contains("TexasPlayerItem(Clone)/userid: vipuser01", screen);
+			tester.Run("call TexasPlayerlsItem.OnClickShowbtn", "call TexasPlayerManager.KickOutOnclick");
+			Assert.Contains("TextTip: You have been kicked out of the room.", vip.RunUntil("kicked", "wait 0.5"));
+			Assert.Contains("scene GameHall", vip.RunUntil("scene GameHall", "wait 2"));
+		}
+
+		[Fact]
+		public void TheScoreboardShowsWinsLossesAndRounds()
+		{
+			using var server = new Tests.Server();
+			using var tester = Hall(server);
+			using var vip = Hall(server, "vipuser01");
+			Started(tester, vip);
+			Play(vip, "Seat9/imgOpType/TextOpType: Fold", "click btnFold");
+			var screen = tester.RunUntil("TexasSettlementItem", "wait 1", "click Settlementbtn", "wait 1");
+			Assert.Contains("Scoreboard(Clone)/board: 1/10", screen);
+			Assert.Contains("TexasSettlementItem(Clone)/userid: 10001", screen);
+			Assert.Contains("TexasSettlementItem(Clone)/payoff: 50", screen);
+			Assert.Contains("TexasSettlementItem(Clone)/payoff: -50", screen);
+			Assert.Contains("TexasSettlementItem(Clone)/buyindex: 0", screen);
+		}
+
+		[Fact]
+		public void TheMasterPassesOnAfterARoundOrClosesTheRoomBefore()
+		{
+			using var server = new Tests.Server();
+			using var tester = Hall(server);
+			using var vip = Hall(server, "vipuser01");
+			Started(tester, vip);
+			Play(vip, "Seat9/imgOpType/TextOpType: Fold", "click btnFold");
+			tester.Run("click btnExit");
+			Assert.Contains("You are now the owner of the room", vip.RunUntil("owner", "wait 0.5"));
+			vip.RunUntil("scene GameHall", "click btnExit", "wait 2");
+			Create(vip);
+			Join(tester);
+			// The close tip shows until the logout that follows it brings the player back to the hall.
+			vip.Run("click btnExit");
+			Assert.Contains("scene GameHall", tester.RunUntil("scene GameHall", "wait 1"));
+			Assert.Contains("room 100002 closed", server.Output);
+			Assert.Contains("Private_Room(Clone)", tester.Run("wait 1"));
+		}
+
+		[Fact]
+		public void LeavingReopensTheFriendsRoomList()
+		{
+			using var server = new Tests.Server();
+			using var tester = Hall(server);
+			using var vip = Hall(server, "vipuser01");
+			Create(tester);
+			Join(vip);
+			var screen = vip.RunUntil(Cell + "peoplenum", "click btnExit", "wait 2");
+			Assert.Contains("scene GameHall", screen);
+			Assert.Contains(Cell + "peoplenum: 1/9", screen);
+		}
+	
+		// The server's rooms in this process, each player a session over a loopback socket.
+		static (Session, TcpClient) Player(GameServer.Server server, Users users, int n)
+		{
+			var l = new TcpListener(IPAddress.Loopback, 0);
+			l.Start();
+			var client = new TcpClient();
+			client.Connect((IPEndPoint)l.LocalEndpoint);
+			var session = new Session(l.AcceptTcpClient()) { User = users.Add("p" + n, "", "", "p" + n, "") };
+			l.Stop();
+			server.Sessions.Add(session);
+			return (session, client);
+		}
+
+		static void Send(GameServer.Server server, Session session, int scmd, IMessage msg)
+		{
+			var handler = server.On(150, scmd, null);
+			server.On(150, scmd, handler);
+			handler(session, msg.ToByteArray());
+		}
+
+		// The frames a client got: big-endian length (with the 6-byte header), mcmd, scmd, then the message.
+		static List<(int Scmd, byte[] Data)> Frames(TcpClient client)
+		{
+			var frames = new List<(int, byte[])>();
+			Thread.Sleep(200);
+			while (client.Available > 0)
+			{
+				var head = Read(client.GetStream(), 6);
+				frames.Add((head[4] << 8 | head[5], Read(client.GetStream(), (head[0] << 8 | head[1]) - 6)));
+			}
+			return frames;
+		}
+
+		static byte[] Read(Stream stream, int n)
+		{
+			var b = new byte[n];
+			for (int i = 0; i < n;)
+				i += stream.Read(b, i, n - i);
+			return b;
+		}
+
+		static int Chair(TcpClient client) => TexasUserInfo.Parser.ParseFrom(Frames(client).Last(f => f.Scmd == 1110).Data).Chair;
+
+		[Fact]
+		public void EntriesAreRefusedAsTheCodeTellsAndTenRoundsEndTheGame()
+		{
+			var server = new GameServer.Server("127.0.0.1", 0);
+			var users = new Users();
+			new Texas(server, users, new Games(server));
+			var players = Enumerable.Range(0, 11).Select(i => Player(server, users, i)).ToList();
+			Send(server, players[0].Item1, 1403, new CreateRoom { RoomName = "r", BlindCoin = 5, Password = "pw", MinCoin = 1000, IsRecoin = true });
+			Assert.Equal(0, Chair(players[0].Item2));
+			Assert.Equal(99000, players[0].Item1.User.Coin);
+			Send(server, players[1].Item1, 1404, new EnterRoom { RoomId = "100001", Password = "x" });
+			Assert.Equal(Texas.WrongPassword, Chair(players[1].Item2));
+			Send(server, players[1].Item1, 1404, new EnterRoom { RoomId = "1", Password = "pw" });
+			Assert.Equal(Texas.Closed, Chair(players[1].Item2));
+			players[1].Item1.User.Coin = 999;
+			Send(server, players[1].Item1, 1404, new EnterRoom { RoomId = "100001", Password = "pw" });
+			Assert.Equal(Texas.Poor, Chair(players[1].Item2));
+			for (int i = 2; i < 10; i++)
+				Send(server, players[i].Item1, 1404, new EnterRoom { RoomId = "100001", Password = "pw" });
+			Assert.Equal(8, Chair(players[9].Item2));
+			Send(server, players[10].Item1, 1404, new EnterRoom { RoomId = "100001", Password = "pw" });
+			Assert.Equal(Texas.Full, Chair(players[10].Item2));
+			// After the tenth round the game is over (status 9).
+			var table = new TexasTable(server, "1", "r", 5, "", 1000, true, new System.Random(1)) { Master = players[0].Item1.User.Id, Round = 9 };
+			table.Sit(new Seat { Id = 1, Session = players[0].Item1, Coin = 1000 }, 0);
+			table.Sit(new Seat { Id = 2, Session = players[1].Item1, Coin = 1000 }, 1);
+			Table.TurnTime = Table.NextHand = 0.1;
+			lock (server)
+				table.TryStart();
+			Thread.Sleep(7000);
+			var over = Frames(players[1].Item2).Where(f => f.Scmd == 1109).Select(f => GameStatusChange.Parser.ParseFrom(f.Data).GameStatus).Last();
+			Assert.Equal(TexasTable.Over, over);
+			Assert.Equal(10, table.Settlement().GameRound);
+		}
+	}
+}
