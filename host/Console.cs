@@ -129,7 +129,9 @@ namespace Host
 			if (!m.IsStatic && live == null)
 				return "no live " + type.Name + "\n";
 			var ps = m.GetParameters();
-			var values = ps.Select((p, i) => p.ParameterType.IsEnum ? Enum.Parse(p.ParameterType, args[i]) : Convert.ChangeType(args[i], p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
+			// A GameObject argument is named by its path, as a scene's button passes an object.
+			var values = ps.Select((p, i) => p.ParameterType == typeof(GameObject) ? EngineHost.Objects(true).LastOrDefault(g => Match(g, args[i]))
+				: p.ParameterType.IsEnum ? Enum.Parse(p.ParameterType, args[i]) : Convert.ChangeType(args[i], p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
 			var result = m.Invoke(live, values);
 			if (result is IEnumerator routine)
 				live.StartCoroutine(routine);
