@@ -22,7 +22,7 @@ namespace Tests
 			Assert.Contains("UserBg/UserName: tester01", hall);
 			Assert.Contains("UserName/UserIDText: LV.1", hall);
 			Assert.Contains("Levelima/Leveltext: VIP.0", hall);
-			Assert.Contains("UserRoomCD/UserCoinText: 0", hall);
+			Assert.Contains("UserRoomCD/UserCoinText: 1", hall);
 			// The same account signs in on another device; the first one refreshes its coins.
 			using var b = new Client(server);
 			Login(b);
