@@ -124,11 +124,14 @@ namespace Tests
 			Login(c);
 			c.Run("call UITool.LogOut", "wait 1");
 			// Not signed today: the window opens when the hall opens.
-			Assert.Contains("sgin(Clone)/SginGlodText0: X10000", Login(c));
+			var window = Login(c);
+			Assert.Contains("sgin(Clone)/Days/1: X10000", window);
+			Assert.Contains("sgin(Clone)/Collect_button", window);
 			var paid = c.RunUntil("GetReward(Clone)/image_text: 10000", "call Sgin.Collec", "wait 0.5");
 			Assert.Contains(Coins + "110000", paid);
 			var again = c.Run("wait 3", "call UIHallMain.ToSgin", "wait 1", "call Sgin.Collec", "wait 1", "call UIHallMain.RefreshCoin", "wait 1");
 			Assert.Contains(Coins + "110000", again);
+			Assert.DoesNotContain("Collect_button", again);
 			Assert.DoesNotContain("GetReward", again);
 		}
 

@@ -433,12 +433,18 @@ namespace UnityEngine
 		// "field Script.field = ./A ./B": objects under the script's own that the scene wires in; a List takes them all.
 		static object Wired(Component c, Type type, string paths)
 		{
-			var elem = type.IsGenericType ? type.GetGenericArguments()[0] : type;
+			var elem = type.IsArray ? type.GetElementType() : type.IsGenericType ? type.GetGenericArguments()[0] : type;
 			var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(elem));
 			foreach (var p in paths.Split(' ', StringSplitOptions.RemoveEmptyEntries))
 			{
 				var g = c.transform.Find(p.Substring(2)).gameObject;
 				list.Add(elem == typeof(GameObject) ? g : g.GetComponent(elem));
+			}
+			if (type.IsArray)
+			{
+				var a = Array.CreateInstance(elem, list.Count);
+				list.CopyTo(a, 0);
+				return a;
 			}
 			return type.IsGenericType ? list : list[0];
 		}
