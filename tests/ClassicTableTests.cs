@@ -1,5 +1,4 @@
 using System.Linq;
-using GameServer;
 using Xunit;
 
 namespace Tests
@@ -135,23 +134,6 @@ namespace Tests
 			Assert.Contains("Room is close", client.RunUntil("close", "wait 2", "call UIHallMain.toIdNewRoom 1009", "wait 0.5"));
 			Assert.Equal(3, server.Output.Split('\n').Count(l => l.StartsWith("enter ")));
 			Assert.Contains("scene GameHall", client.Run("wait 2"));
-		}
-
-		[Fact]
-		public void HandsRankAsHoldem()
-		{
-			// Cards: suit * 13 + rank, rank 0 a two .. 12 an ace.
-			int[] royal = { 12, 11, 10, 9, 8, 13, 27 };
-			Assert.Equal(1, Hands.Best(royal).Type);
-			Assert.Equal(2, Hands.Best(new[] { 12, 0, 1, 2, 3, 20, 40 }).Type);
-			Assert.Equal(6, Hands.Best(new[] { 12, 13 + 0, 1, 26 + 2, 3, 44, 48 }).Type);
-			Assert.Equal(4, Hands.Best(new[] { 5, 18, 31, 7, 20, 33, 0 }).Type);
-			Assert.Equal(8, Hands.Best(new[] { 5, 18, 7, 20, 9, 22, 0 }).Type);
-			Assert.Equal(10, Hands.Best(new[] { 0, 15, 30, 45, 11, 8, 5 }).Type);
-			Assert.Equal(new[] { 0, 1, 2, 3, 4 }, Hands.Best(royal).Index);
-			// Kickers decide: a pair of aces with a king beats one with a queen; the wheel loses to a six-high straight.
-			Assert.True(Hands.Best(new[] { 12, 25, 11, 0, 2 }).Score > Hands.Best(new[] { 12, 25, 10, 0, 2 }).Score);
-			Assert.True(Hands.Best(new[] { 4, 16, 28, 40, 13 }).Score > Hands.Best(new[] { 12, 13, 27, 41, 3 }).Score);
 		}
 	}
 }

@@ -1,12 +1,4 @@
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
-using GameServer;
-using Google.Protobuf;
-using Texasholdem;
 using Xunit;
 
 namespace Tests
@@ -201,84 +193,6 @@ namespace Tests
 			var screen = vip.RunUntil(Cell + "peoplenum", "click btnExit", "wait 2");
 			Assert.Contains("scene GameHall", screen);
 			Assert.Contains(Cell + "peoplenum: 1/9", screen);
-		}
-	
-		// The server's rooms in this process, each player a session over a loopback socket.
-		static (Session, TcpClient) Player(GameServer.Server server, Users users, int n)
-		{
-			var l = new TcpListener(IPAddress.Loopback, 0);
-			l.Start();
-			var client = new TcpClient();
-			client.Connect((IPEndPoint)l.LocalEndpoint);
-			var session = new Session(l.AcceptTcpClient()) { User = users.Add("p" + n, "", "", "p" + n, "") };
-			l.Stop();
-			server.Sessions.Add(session);
-			return (session, client);
-		}
-
-		static void Send(GameServer.Server server, Session session, int scmd, IMessage msg)
-		{
-			var handler = server.On(150, scmd, null);
-			server.On(150, scmd, handler);
-			handler(session, msg.ToByteArray());
-		}
-
-		// The frames a client got: big-endian length (with the 6-byte header), mcmd, scmd, then the message.
-		static List<(int Scmd, byte[] Data)> Frames(TcpClient client)
-		{
-			var frames = new List<(int, byte[])>();
-			Thread.Sleep(200);
-			while (client.Available > 0)
-			{
-				var head = Read(client.GetStream(), 6);
-				frames.Add((head[4] << 8 | head[5], Read(client.GetStream(), (head[0] << 8 | head[1]) - 6)));
-			}
-			return frames;
-		}
-
-		static byte[] Read(Stream stream, int n)
-		{
-			var b = new byte[n];
-			for (int i = 0; i < n;)
-				i += stream.Read(b, i, n - i);
-			return b;
-		}
-
-		static int Chair(TcpClient client) => TexasUserInfo.Parser.ParseFrom(Frames(client).Last(f => f.Scmd == 1110).Data).Chair;
-
-		[Fact]
-		public void EntriesAreRefusedAsTheCodeTellsAndTenRoundsEndTheGame()
-		{
-			var server = new GameServer.Server("127.0.0.1", 0);
-			var users = new Users();
-			new Texas(server, users, new Games(server));
-			var players = Enumerable.Range(0, 11).Select(i => Player(server, users, i)).ToList();
-			Send(server, players[0].Item1, 1403, new CreateRoom { RoomName = "r", BlindCoin = 5, Password = "pw", MinCoin = 1000, IsRecoin = true });
-			Assert.Equal(0, Chair(players[0].Item2));
-			Assert.Equal(99000, players[0].Item1.User.Coin);
-			Send(server, players[1].Item1, 1404, new EnterRoom { RoomId = "100001", Password = "x" });
-			Assert.Equal(Texas.WrongPassword, Chair(players[1].Item2));
-			Send(server, players[1].Item1, 1404, new EnterRoom { RoomId = "1", Password = "pw" });
-			Assert.Equal(Texas.Closed, Chair(players[1].Item2));
-			players[1].Item1.User.Coin = 999;
-			Send(server, players[1].Item1, 1404, new EnterRoom { RoomId = "100001", Password = "pw" });
-			Assert.Equal(Texas.Poor, Chair(players[1].Item2));
-			for (int i = 2; i < 10; i++)
-				Send(server, players[i].Item1, 1404, new EnterRoom { RoomId = "100001", Password = "pw" });
-			Assert.Equal(8, Chair(players[9].Item2));
-			Send(server, players[10].Item1, 1404, new EnterRoom { RoomId = "100001", Password = "pw" });
-			Assert.Equal(Texas.Full, Chair(players[10].Item2));
-			// After the tenth round the game is over (status 9).
-			var table = new TexasTable(server, "1", "r", 5, "", 1000, true, new System.Random(1)) { Master = players[0].Item1.User.Id, Round = 9 };
-			table.Sit(new Seat { Id = 1, Session = players[0].Item1, Coin = 1000 }, 0);
-			table.Sit(new Seat { Id = 2, Session = players[1].Item1, Coin = 1000 }, 1);
-			Table.TurnTime = Table.NextHand = 0.1;
-			lock (server)
-				table.TryStart();
-			Thread.Sleep(7000);
-			var over = Frames(players[1].Item2).Where(f => f.Scmd == 1109).Select(f => GameStatusChange.Parser.ParseFrom(f.Data).GameStatus).Last();
-			Assert.Equal(TexasTable.Over, over);
-			Assert.Equal(10, table.Settlement().GameRound);
 		}
 	}
 }

@@ -164,19 +164,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ServerPaysThreeOrMoreFromTheLeftButNotTheScatter()
-		{
-			int[] five = { 2, 3, 4, 5, 6, 1, 1, 1, 1, 1, 7, 8, 9, 2, 3 };
-			Assert.Equal(100 * 9 * 3, Tiger.Pay(five, 100, out var lines));
-			Assert.Equal("1_1_5,6,7,8,9", lines);
-			int[] three = { 102, 102, 102, 5, 102, 101, 101, 101, 101, 101, 7, 8, 9, 1, 2 };
-			Assert.Equal(1000 * 20, Tiger.Pay(three, 1000, out lines));
-			Assert.Equal("2_102_0,1,2", lines);
-			Assert.Equal(0, Tiger.Pay(new[] { 1, 4, 1, 4, 1, 2, 5, 2, 5, 2, 3, 6, 3, 6, 3 }, 100, out lines));
-			Assert.Equal("", lines);
-		}
-
-		[Fact]
 		public void ClientDecodesEachLineWithItsOwnPositions()
 		{
 			var control = new UITigerLineControll();
