@@ -105,9 +105,12 @@ namespace Host
 
 		string Click(string path)
 		{
-			var g = EngineHost.Objects(true).LastOrDefault(o => Match(o, path) && EngineHost.Components<Selectable>(o).Any(c => c is Button || c is Toggle));
+			var g = EngineHost.Objects(false).Where(o => Match(o, path) && EngineHost.Components<Selectable>(o).Any(c => c is Button || c is Toggle))
+				.OrderBy(o => o.activeInHierarchy).LastOrDefault();
 			if (g == null)
 				return "no button " + path + "\n";
+			if (!g.activeInHierarchy || EngineHost.Components<Selectable>(g).Any(c => !c.interactable))
+				return "button " + path + " is hidden or not interactable\n";
 			foreach (var c in EngineHost.Components<Selectable>(g))
 				if (c is Button b)
 					b.onClick.Invoke();

@@ -74,13 +74,14 @@ namespace Tests
 			using var client = Hall(server);
 			var screen = client.RunUntil("Seat5/CardArea/Card2", "call UIHallMain.toIdNewRoom 1003", "wait 2");
 			Assert.Contains("Canvas/player/Seat4/Info/TextName: Robot", screen);
+			Assert.Contains("button btnExit is hidden or not interactable", client.Run("click btnExit"));
 			screen = Play(client, "Canvas/Result/tWin: +", "click btnCall", "click btnCheack");
 			Assert.Contains("Canvas/PublicCard/Cards4", screen);
 			Assert.Contains("Seat5/CardTypeTips/CardType/TwoPairs", screen);
 			Assert.Contains("Canvas/Result/tWin: +400", screen);
 			Assert.Contains("Seat5/Info/imgCoin/TextCoin: 100300", screen);
 			Assert.Contains("tester01 wins 400", server.Output);
-			screen = Play(client, "Fold", "click btnFold");
+			screen = Play(client, "TextOpType: Fold", "click btnFold");
 			Assert.Contains("Seat5/imgOpType/TextOpType: Fold", screen);
 			Game.Until(() => server.Output.Split('\n').Count(l => l.Contains("wins")) == 2, 30, "no second winner");
 		}

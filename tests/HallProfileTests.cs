@@ -142,10 +142,10 @@ namespace Tests
 			using var c = new Client(server);
 			Login(c);
 			c.Run("call UIHallMain.toVip", "wait 0.5");
-			Assert.Contains("no button Vip(Clone)/left", c.Run("click Vip(Clone)/left"));
+			Assert.Contains("button Vip(Clone)/left is hidden", c.Run("click Vip(Clone)/left"));
 			var last = c.Run("call Vip.ToTheRight", "call Vip.ToTheRight", "click Vip(Clone)/left", "click Vip(Clone)/Right");
-			Assert.DoesNotContain("no button Vip(Clone)/left", last);
-			Assert.Contains("no button Vip(Clone)/Right", last);
+			Assert.DoesNotContain("button Vip(Clone)/left is hidden", last);
+			Assert.Contains("button Vip(Clone)/Right is hidden", last);
 		}
 
 		[Fact]
@@ -157,12 +157,12 @@ namespace Tests
 			c.RunUntil("PlayGames_text", "call UIHallMain.showPersonalInfo", "wait 1");
 			c.Run("call PersonalManager.BlendButton", "wait 0.5");
 			Assert.Contains("has been bound by another account", c.Run("type phone_Text/InputField 13800000000", "click key_Text/btnGet", "wait 1"));
-			c.Run("call TipManager.OnSure", "type phone_Text/InputField 13900000002", "click key_Text/btnGet", "wait 1");
+			c.Run("call TipManager.OnSure", "call BlendManager.CloseButton", "call PersonalManager.BlendButton", "wait 0.5", "type phone_Text/InputField 13900000002", "click key_Text/btnGet", "wait 1");
 			var code = Regex.Match(server.Output, "SMS to 13900000002\\+86: code (\\d+)").Groups[1].Value;
 			var wrong = c.Run("type key_Text/InputField " + (code == "999999" ? "999998" : "999999"), "click BlendInfo_Window(Clone)/BackGround_image/sure_Button", "wait 1");
 			Assert.Contains("Please enter the correct test message.", wrong);
 			// A code is good only for the last number it was sent to.
-			var other = c.Run("call TipManager.OnSure", "type phone_Text/InputField 13900000003", "click key_Text/btnGet", "wait 1", "type key_Text/InputField " + code, "click BlendInfo_Window(Clone)/BackGround_image/sure_Button", "wait 1");
+			var other = c.Run("call TipManager.OnSure", "call BlendManager.CloseButton", "call PersonalManager.BlendButton", "wait 0.5", "type phone_Text/InputField 13900000003", "click key_Text/btnGet", "wait 1", "type key_Text/InputField " + code, "click BlendInfo_Window(Clone)/BackGround_image/sure_Button", "wait 1");
 			Assert.Contains("Please enter the correct test message.", other);
 			Assert.DoesNotContain("tPhone: 139", other);
 		}

@@ -107,7 +107,8 @@ namespace Tests
 			using var vip = Hall(server, "vipuser01");
 			Create(tester);
 			Assert.Contains("TextTip: Not enough players to start the game.", tester.Run("click strat", "wait 1"));
-			Join(vip);
+			Assert.DoesNotContain("Canvas/strat", Join(vip));
+			Assert.Contains("button strat is hidden", vip.Run("click strat"));
 			var screen = tester.RunUntil("Seat9/CardArea/Card1", "call TipManager.OnHideTip", "click strat", "wait 5");
 			Assert.DoesNotContain("Canvas/strat", screen);
 			Assert.Contains("vipuser01", screen);

@@ -59,6 +59,7 @@ namespace Tests
 			Assert.Contains(Info + "TxtCoin: 100000", screen);
 			Assert.Contains(Info + "StakeInfo/TxtStake: 100\n", screen);
 			Assert.Contains(Info + "LinkInfo/Text/TxtStakeTotal: 2500\n", screen);
+			Assert.DoesNotContain("FreeTip", screen);
 		}
 
 		[Fact]

@@ -33,7 +33,7 @@ namespace UnityEngine
 
 		public static string FirstScene => scenes.Count > 0 ? scenes[0][0] : "";
 
-		// Lines: "scene NAME OBJECT/PATH: Script...", "prefab PATH [CHILD/PATH]: Script...", "field [Owner/]Type.field = PREFAB".
+		// Lines: "scene NAME OBJECT/PATH: Script...", "prefab PATH [CHILD/PATH]: Script..." (the word hidden: the object starts inactive), "field [Owner/]Type.field = PREFAB".
 		public static void LoadContent(string file)
 		{
 			scenes.Clear();
@@ -182,6 +182,11 @@ namespace UnityEngine
 		{
 			foreach (var n in names.Split((char[])null, StringSplitOptions.RemoveEmptyEntries))
 			{
+				if (n == "hidden")
+				{
+					g.SetActive(false);
+					continue;
+				}
 				var t = FindType(n);
 				if (t == null)
 					Debug.LogError("content: no script " + n);
