@@ -890,15 +890,11 @@ public class TexasGameControll : MonoBehaviour
                 {
                     if (GameInfo.Language == 0)
                     {
-                        // Each return here ends ShowWin early. Seats after this one keep their old
-                        // coins, and the winner loop below does not run.
                         TipManager.Instance.SetTipInfo("YYour account balance is insufficient, do you want to buy counters again!", TipType.Quit, TexasGameView.instance.ONAgreeCoins);
-                        return;
                     }
                     else if (GameInfo.Language == 1)
                     {
                         TipManager.Instance.SetTipInfo("您的賬戶餘額不足，是否再次購買籌碼！", TipType.Quit, TexasGameView.instance.ONAgreeCoins);
-                        return;
                     }
                 }
             }

@@ -125,17 +125,18 @@ namespace Tests
 		[Fact]
 		public void ALoserBuysChipsAgain()
 		{
-			// With this deck the second player's all-in loses to the master's flush.
-			using var server = new Tests.Server("GAME_DECK_SEED=8");
+			// With this deck the second player's all-in beats the master, who calls it.
+			using var server = new Tests.Server("GAME_DECK_SEED=0");
 			using var tester = Hall(server);
 			using var vip = Hall(server, "vipuser01");
 			Started(tester, vip);
 			Play(vip, "Seat9/imgOpType/TextOpType: AllIn", "call TexasGameView.OnAllIn");
 			Play(tester, "Seat9/imgOpType/TextOpType: Call", "click btnCall");
-			var screen = vip.RunUntil("buy counters again", "wait 1");
+			var screen = tester.RunUntil("buy counters again", "wait 1");
 			Assert.Contains("Seat9/Info/imgCoin/TextCoin: 0", screen);
-			Assert.Contains("Seat9/Info/imgCoin/TextCoin: 10000", vip.RunUntil("TextCoin: 10000", "call TexasGameView.ONAgreeCoins", "wait 1"));
-			Assert.Contains("Seat4/Info/imgCoin/TextCoin: 10000", tester.RunUntil("Seat4/Info/imgCoin/TextCoin: 10000", "wait 1"));
+			Assert.Contains("Seat4/Info/imgCoin/TextCoin: 20000", screen);
+			Assert.Contains("Seat9/Info/imgCoin/TextCoin: 10000", tester.RunUntil("TextCoin: 10000", "call TexasGameView.ONAgreeCoins", "wait 1"));
+			Assert.Contains("Seat3/Info/imgCoin/TextCoin: 10000", vip.RunUntil("Seat3/Info/imgCoin/TextCoin: 10000", "wait 1"));
 		}
 
 		[Fact]
