@@ -80,8 +80,7 @@ public class PrivateRoomManager : MonoBehaviour
         {
             privateRoomui = transform.Find("infos").GetComponent<PrivateRoomUI>();
         }
-        if (GoodFriendsRooms.Instance.FriendsRoominfos.Count > 0)
-            privateRoomui.scrollController.InitializeWithData(GoodFriendsRooms.Instance.roomnum);
+        privateRoomui.scrollController.InitializeWithData(GoodFriendsRooms.Instance.roomnum);
     }
     /// <summary>
     /// 创建房间的点击

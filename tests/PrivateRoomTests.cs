@@ -71,6 +71,7 @@ namespace Tests
 			screen = guest.Run("type fieldwords 100002", "call PrivateRoomManager.CheckOnclick", "wait 1");
 			Assert.DoesNotContain("roomid: 100001", screen);
 			Assert.Contains(Cell + "roomname: Room for vipuser01", screen);
+			Assert.DoesNotContain(Cell, guest.Run("type fieldwords 424242", "call PrivateRoomManager.CheckOnclick", "wait 1"));
 		}
 
 		[Fact]
