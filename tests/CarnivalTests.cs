@@ -102,7 +102,8 @@ namespace Tests
 			using var server = new Server("GAME_DECK_SEED=1");
 			using var client = new Client(server);
 			Enter(client);
-			Play(client, "PublicCard/Cards4", "call CarnivalGameView.OnAllIn");
+			// The pot holds the three all-ins: each street waits for the chips of the bet that closed the round.
+			Assert.Contains("Canvas/cardStartPos/TextBetCount: 300000", Play(client, "PublicCard/Cards4", "call CarnivalGameView.OnAllIn"));
 			// The tip shows from the result to the logout notice a frame later: step frame by frame.
 			client.Run(Enumerable.Repeat(new[] { "wait 0.034", "screen" }, 90).SelectMany(x => x).ToArray());
 			var screen = client.RunUntil("scene GameHall", "wait 1");

@@ -110,6 +110,7 @@ namespace Tests
 			client.RunUntil("Seat5/CardArea/Card2", "call UIHallMain.toIdNewRoom 1002", "wait 2");
 			// All in with the raise slider: the robot calls its 50000.
 			var screen = Play(client, "Seat2/Info/imgCoin/TextCoin: 0", "call ClassicsGameView.OnRaise", "call ClassicsGameView.SetCurBetCount 100", "call ClassicsGameView.OnRaise");
+			Assert.Contains("Canvas/cardStartPos/TextBetCount: 100000", client.RunUntil("PublicCard/Cards4", "wait 0.5"));
 			screen = client.RunUntil("Seat2/Info/imgCoin/TextCoin: 50000", "wait 0.5");
 			Assert.Contains("Seat5/Info/imgCoin/TextCoin: 150000", screen);
 		}

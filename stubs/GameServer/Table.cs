@@ -41,7 +41,7 @@ namespace GameServer
 	{
 		public const int Wait = 1, Deal = 3, Flop = 4, Turn = 5, River = 6;
 		public const int Call = 1, Raise = 2, AllIn = 3, Fold = 4;
-		public static double RobotDelay = 0.6, TurnTime = 10, StreetDelay = 1.5, NextHand = 5;
+		public static double RobotDelay = 0.6, TurnTime = 10, StreetDelay = 1.5, NextHand = 5, ChipDelay = 0.6;
 
 		protected readonly Server server;
 		public readonly Seat[] Seats;
@@ -312,6 +312,12 @@ namespace GameServer
 				s.Acted = false;
 			}
 			CurrentBet = 0;
+			// The clients' chips take 0.5 s to reach the pot: the street waits for the bet that closed the round.
+			Later(ChipDelay, Street);
+		}
+
+		private void Street()
+		{
 			if (Status == River)
 			{
 				Finish();
@@ -320,7 +326,7 @@ namespace GameServer
 			Status++;
 			Board.AddRange(Status == Flop ? new[] { Draw(), Draw(), Draw() } : new[] { Draw() });
 			OnStreet();
-			Later(StreetDelay, Seated.Count(CanAct) > 1 ? () => Ask(Next(Banker, CanAct)) : Advance);
+			Later(StreetDelay, Seated.Count(CanAct) > 1 ? () => Ask(Next(Banker, CanAct)) : Street);
 		}
 
 		private void Finish()
