@@ -163,9 +163,7 @@ public class AddfriendManager : MonoBehaviour {
         {
             myfui = transform.Find("Bg/Myfriend").GetComponent<MyfriendUI>();
         }
-        // Skips the rebuild when there is no data or the friend page is hidden, so a closed tab
-        // keeps its old cells.
-        if (UserFriendlist.Instance.usedata.Count > 0 &&this.myfui.gameObject.activeSelf)
+        if (this.myfui.gameObject.activeSelf)
         {
            
             // Below 10 entries the cell count shrinks to the data size; at 10 or more the existing
@@ -185,8 +183,7 @@ public class AddfriendManager : MonoBehaviour {
         {
             messui = transform.Find("Bg/Messages").GetComponent<MessageUI>();
         }
-        // Same rule as Refresh: rebuild only with data and only while the request page is visible.
-        if (UserFriendMessage.Instance.usedata.Count > 0 && this.messui.gameObject.activeSelf)
+        if (this.messui.gameObject.activeSelf)
         {
             if (UserFriendMessage.Instance.usedata.Count < 10)
             {

@@ -50,7 +50,7 @@ public class Sgin : MonoBehaviour
         for (int i = 0; i < SginGlodText.Length; i++)
         {
             // E.g. VIP 2 on day 2: 60000 * 1.5 shows "X90000".
-            SginGlodText[i].text = "X" + SginGoldnum[i] * Sgintimes;
+            SginGlodText[i].text = "X" + (SginGoldnum[i] * Sgintimes).ToString("G7");
         }
         // signingDay is the index of the next day to sign, so days before it are shown as signed.
         signingDay = UIHallMain.instance.singDay;

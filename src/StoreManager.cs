@@ -33,9 +33,9 @@ public class StoreManager : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-
-        
-
+        _userid = AssemblyCSharp.Facade.GetFacade().data.userInfo.UserId;
+        _ip = GameInfo.GetIP();
+        _device_id = Application.platform == RuntimePlatform.IPhonePlayer ? UnityCallPluinsHelper.Instance.GetUUID() : SystemInfo.deviceUniqueIdentifier;
     }
     //===================
 

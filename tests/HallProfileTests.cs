@@ -133,6 +133,9 @@ namespace Tests
 			Assert.Contains(Coins + "110000", again);
 			Assert.DoesNotContain("Collect_button", again);
 			Assert.DoesNotContain("GetReward", again);
+			using var vip = new Client(server);
+			Login(vip, "vipuser01");
+			Assert.Contains("sgin(Clone)/Days/6: X65000", vip.RunUntil("Days/6", "call UIHallMain.ToSgin"));
 		}
 
 		[Fact]

@@ -23,6 +23,7 @@ namespace Tests
 				Assert.Contains("Store_Window(Clone)/" + line, client.RunUntil(line));
 			var screen = client.Run("call StoreManager.BuyCoinSixButton");
 			Assert.Contains("OpenURL http://127.0.0.1:" + server.HttpPort + "/pay?product_name_=Gold_CNY_6", screen);
+			Assert.Matches(@"&userid_=10001&ip_=[\d.]+&device_id_=\S+&introducer_=", screen);
 			screen = client.RunUntil("TextTip:", "call Purchaser.BuyConsumable2");
 			Assert.Contains("TipManager/TextTip: Order 10001-1 was not paid.", screen);
 			Assert.Contains("checkGoogle 10001-1 succ 5: refused", server.Output);
@@ -77,6 +78,7 @@ namespace Tests
 			Assert.Contains("right/gift_image/Text: 5000", screen);
 			screen = client.RunUntil("UserCoinText: 105000", "call MailManager.OnGetMail");
 			Assert.DoesNotContain("Mailitem", screen);
+			Assert.DoesNotContain("BackGround_image/right", screen);
 			Assert.Contains("Mail_Window(Clone)/textTip", screen);
 		}
 
@@ -93,7 +95,7 @@ namespace Tests
 			Assert.Contains("Result/username: Guest" + id, tester.RunUntil("Guest" + id, "type idnum " + id, "call SearchinUser.SearchinID"));
 			Assert.Contains("TextTip: Successfully Send Message!", tester.RunUntil("Successfully", "call SearchaddFriend.AddFriend"));
 			Assert.Contains("Messageitem(Clone)/username: tester01", guest.RunUntil("Messageitem", "call UIHallMain.toFriend"));
-			guest.Run("call Messageitem.Agreenbtn", "wait 1");
+			Assert.DoesNotContain("Messageitem(Clone)", guest.Run("call Messageitem.Agreenbtn", "wait 1"));
 			Assert.Contains("MyfriendItem(Clone)/username: tester01", guest.RunUntil("MyfriendItem", "call AddfriendManager.Closebtn", "call UIHallMain.toFriend"));
 			Assert.Contains("MyfriendItem(Clone)/username: Guest" + id, tester.RunUntil("MyfriendItem", "call AddfriendManager.Closebtn", "call UIHallMain.toFriend"));
 		}
@@ -111,7 +113,7 @@ namespace Tests
 			// A second request while the first waits sends nothing new.
 			Assert.DoesNotContain("Successfully", tester.Run("wait 2.5", "call SearchaddFriend.AddFriend", "wait 1"));
 			guest.RunUntil("Messageitem", "call UIHallMain.toFriend");
-			guest.Run("call Messageitem.Refusebtn", "wait 1");
+			Assert.DoesNotContain("Messageitem(Clone)", guest.Run("call Messageitem.Refusebtn", "wait 1"));
 			var screen = guest.Run("call AddfriendManager.Closebtn", "call UIHallMain.toFriend", "wait 1");
 			Assert.DoesNotContain("Messageitem(Clone)", screen);
 			Assert.DoesNotContain("MyfriendItem(Clone)", screen);

@@ -1,4 +1,4 @@
-// Stand-in for the game's web side (avatars, later the shop): minimal HTTP/1.0 on loopback.
+// Stand-in for the game's web side (avatars and the shop): minimal HTTP/1.0 on loopback.
 using System;
 using System.Collections.Generic;
 using System.IO;
