@@ -76,6 +76,7 @@ namespace Tests
 			Assert.Contains("Mailitem(Clone)/name_Text: Welcome", screen);
 			Assert.Contains("right/content/date_text: Welcome, tester01! Here are 5000 coins.", screen);
 			Assert.Contains("right/gift_image/Text: 5000", screen);
+			Assert.DoesNotContain("textTip", screen);
 			screen = client.RunUntil("UserCoinText: 105000", "call MailManager.OnGetMail");
 			Assert.DoesNotContain("Mailitem", screen);
 			Assert.DoesNotContain("BackGround_image/right", screen);
