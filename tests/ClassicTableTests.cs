@@ -112,6 +112,9 @@ namespace Tests
 			var screen = Play(client, "Seat2/Info/imgCoin/TextCoin: 0", "call ClassicsGameView.OnRaise", "call ClassicsGameView.SetCurBetCount 100", "call ClassicsGameView.OnRaise");
 			screen = client.RunUntil("Seat2/Info/imgCoin/TextCoin: 50000", "wait 0.5");
 			Assert.Contains("Seat5/Info/imgCoin/TextCoin: 150000", screen);
+			// The win is in the player's records.
+			client.RunUntil("scene GameHall", "click btnExit", "wait 2");
+			Assert.Contains("PersonalInfo_Window(Clone)/MaxWin_text: 100000", client.RunUntil("MaxWin_text", "call UIHallMain.showPersonalInfo", "wait 1"));
 		}
 
 		[Fact]

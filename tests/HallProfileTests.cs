@@ -72,6 +72,7 @@ namespace Tests
 			var other = c.RunUntil("Name_text [input]: tester01", "call RankLeftitem.OnClickHeadbtn", "wait 1");
 			Assert.Contains("PersonalInfo_Window(Clone)/ID_text: 10001", other);
 			Assert.Contains("PersonalInfo_Window(Clone)/Gold_text: 100000", other);
+			Assert.Contains("UnityEngine.GameObject", c.Run("call UnityEngine.GameObject.Find PersonalInfo_Window(Clone)/Addfriend"));
 		}
 
 		[Fact]
@@ -140,8 +141,8 @@ namespace Tests
 		{
 			using var server = new Server();
 			using var c = new Client(server);
-			Login(c);
-			c.Run("call UIHallMain.toVip", "wait 0.5");
+			Login(c, "vipuser01");
+			Assert.Contains("Vip(Clone)/VipDay: 30", c.Run("call UIHallMain.toVip", "wait 0.5"));
 			Assert.Contains("no button Vip(Clone)/left", c.Run("click Vip(Clone)/left"));
 			var last = c.Run("call Vip.ToTheRight", "call Vip.ToTheRight", "click Vip(Clone)/left", "click Vip(Clone)/Right");
 			Assert.DoesNotContain("no button Vip(Clone)/left", last);

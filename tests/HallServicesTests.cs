@@ -13,6 +13,9 @@ namespace Tests
 			return client;
 		}
 
+		// Whether the header's red dot (imamails, imafriend, imaquests) is shown.
+		static bool Dot(Client client, string name) => client.Run("call UnityEngine.GameObject.Find UserInfo/" + name).Contains("UnityEngine.GameObject");
+
 		[Fact]
 		public void StoreListsProductsOpensWebPayAndRefusesAnUnpaidPurchase()
 		{
@@ -71,6 +74,7 @@ namespace Tests
 		{
 			using var server = new Server();
 			using var client = Hall(server);
+			Assert.True(Dot(client, "imamails"));
 			var screen = client.RunUntil("Mailitem", "call UIHallMain.toMail");
 			Assert.Contains("Mailitem(Clone)/name_Text: Welcome", screen);
 			Assert.Contains("right/content/date_text: Welcome, tester01! Here are 5000 coins.", screen);
@@ -78,6 +82,7 @@ namespace Tests
 			screen = client.RunUntil("UserCoinText: 105000", "call MailManager.OnGetMail");
 			Assert.DoesNotContain("Mailitem", screen);
 			Assert.Contains("Mail_Window(Clone)/textTip", screen);
+			Assert.False(Dot(client, "imamails"));
 		}
 
 		[Fact]
@@ -92,10 +97,17 @@ namespace Tests
 			Assert.Contains("TextTip: The user does not exist.", tester.RunUntil("not exist", "type idnum 99999", "call SearchinUser.SearchinID"));
 			Assert.Contains("Result/username: Guest" + id, tester.RunUntil("Guest" + id, "type idnum " + id, "call SearchinUser.SearchinID"));
 			Assert.Contains("TextTip: Successfully Send Message!", tester.RunUntil("Successfully", "call SearchaddFriend.AddFriend"));
+			// The request waits: the guest's next login shows the dot.
+			guest.RunUntil("scene GameHall", "call UITool.LogOut", "wait 1", "call ViewLogin.SendLogin");
+			Assert.True(Dot(guest, "imafriend"));
 			Assert.Contains("Messageitem(Clone)/username: tester01", guest.RunUntil("Messageitem", "call UIHallMain.toFriend"));
 			guest.Run("call Messageitem.Agreenbtn", "wait 1");
+			Assert.False(Dot(guest, "imafriend"));
 			Assert.Contains("MyfriendItem(Clone)/username: tester01", guest.RunUntil("MyfriendItem", "call AddfriendManager.Closebtn", "call UIHallMain.toFriend"));
 			Assert.Contains("MyfriendItem(Clone)/username: Guest" + id, tester.RunUntil("MyfriendItem", "call AddfriendManager.Closebtn", "call UIHallMain.toFriend"));
+			// A friend's profile offers no Add Friend.
+			tester.RunUntil("PlayGames_text", "call MyfriendItem.GetPersonUI", "wait 1");
+			Assert.DoesNotContain("UnityEngine.GameObject", tester.Run("call UnityEngine.GameObject.Find PersonalInfo_Window(Clone)/Addfriend"));
 		}
 
 		[Fact]
@@ -122,6 +134,7 @@ namespace Tests
 		{
 			using var server = new Server();
 			using var client = Hall(server);
+			Assert.True(Dot(client, "imaquests"));
 			var screen = client.RunUntil("QuseststaskItem", "call UIHallMain.toQusets");
 			Assert.Contains("QuseststaskItem(Clone)/tital: First login", screen);
 			Assert.Contains("QuseststaskItem(Clone)/TaskTempoY: 1/3", screen);
@@ -129,6 +142,7 @@ namespace Tests
 			screen = client.RunUntil("GetReward", "call QuseststaskItem.OnclickCllect");
 			Assert.Contains("GetReward(Clone)/image_text: 1000", screen);
 			Assert.Contains("UserCoinText: 101000", screen);
+			Assert.False(Dot(client, "imaquests"));
 			Assert.Contains("TextInfo: This reward cannot be claimed.", client.RunUntil("TextInfo", "wait 3", "call QuseststaskItem.OnclickCllect"));
 		}
 

@@ -40,7 +40,9 @@ namespace GameServer
 					rooms.Add(t);
 				}
 			}
-			users.Add("vipuser01", GameInfo.UserMd5("12345678" + "vipuser01"), string.Empty, "vipuser01", string.Empty).Vip = 1;
+			User vip = users.Add("vipuser01", GameInfo.UserMd5("12345678" + "vipuser01"), string.Empty, "vipuser01", string.Empty);
+			vip.Vip = 1;
+			vip.VipDays = 30;
 
 			for (int game = (int)Define.GameType.TexasLow; game <= (int)Define.GameType.TexasHigh; game++)
 			{

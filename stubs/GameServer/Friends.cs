@@ -22,6 +22,8 @@ namespace GameServer
 			server.On(Activity, LoginCommon.SearchUser, OnSearch);
 			server.On(Activity, LoginCommon.InviteFriend, OnAdd);
 			server.On(Activity, LoginCommon.AddFriendMessageDone, OnAnswer);
+			Profile.FriendPoint = u => RequestsOf(u.Id).Count > 0;
+			Profile.IsFriend = (u, other) => FriendsOf(u.Id).Contains(other.Id);
 		}
 
 		private HashSet<long> FriendsOf(long id)

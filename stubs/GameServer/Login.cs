@@ -128,6 +128,9 @@ namespace GameServer
 			user.Token = Guid.NewGuid().ToString("N");
 			reply.UserInfo = user.ToInfo();
 			reply.UserInfo.IsOnline = true;
+			reply.UserInfo.Mail = Profile.MailPoint(user);
+			reply.UserInfo.Friends = Profile.FriendPoint(user);
+			reply.UserInfo.Quests = Profile.QuestPoint(user);
 			foreach (GameType game in Games)
 			{
 				reply.GameListInfo.Add(new GameListInfo { GameType = (int)game, IsOpen = GameOpen, Token = user.Token });

@@ -17,6 +17,7 @@ namespace GameServer
 		{
 			server.On(Activity, LoginCommon.LoginSystemMail, OnList);
 			server.On(Activity, LoginCommon.LoginSystemMailOp, OnClaim);
+			Profile.MailPoint = u => Of(u).Count > 0;
 		}
 
 		private List<SystemMail> Of(User user)

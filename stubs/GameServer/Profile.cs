@@ -1,4 +1,4 @@
-// Stand-in for the game server's hall profile service: coins, red points, notices, ranks, profile, phone binding, daily sign-in.
+// Stand-in for the game server's hall profile service: coins, red points, notices, ranks, profile, phone binding, daily sign-in, players' records.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -64,11 +64,29 @@ namespace GameServer
 			return info;
 		}
 
+		// A hand's end at a table: Point adds up the coins won, MaxWin is the most won in a hand (the "+X" the table shows),
+		// VPNum counts the hands the user put in more than his blinds, MaxCard is his best hand held to the end as "point,suit;..."
+		// in the profile's card order (points 1 the ace .. 13 the king; suits spade, heart, club, diamond).
+		public static void Record(User u, bool putIn, long won, List<int> cards)
+		{
+			Hands best = Hands.Best(cards);
+			u.PlayGames++;
+			u.WinGames += won > 0 ? 1 : 0;
+			u.VPNum += putIn ? 1 : 0;
+			u.MaxWin = (int)Math.Min(Math.Max(u.MaxWin, won), int.MaxValue);
+			u.Point = (int)Math.Min(u.Point + won, int.MaxValue);
+			if (best.Score > u.MaxScore)
+			{
+				u.MaxScore = best.Score;
+				u.MaxCard = string.Join(";", best.Index.Select(i => (cards[i] % 13 == 12 ? 1 : cards[i] % 13 + 2) + "," + new[] { 1, 2, 4, 3 }[cards[i] / 13]));
+			}
+		}
+
 		private void OnAmount(Session session, byte[] data)
 		{
 			if (Login.LoggedIn(session))
 			{
-				session.Send(Activity, LoginCommon.AmountCount, new Amount { UserId = session.User.Id, Amount_ = session.User.Coin, RoomCard = session.User.Cards, VipLevel = session.User.Vip });
+				session.Send(Activity, LoginCommon.AmountCount, new Amount { UserId = session.User.Id, Amount_ = session.User.Coin, RoomCard = session.User.Cards, VipLevel = session.User.Vip, VipDays = session.User.VipDays });
 			}
 		}
 

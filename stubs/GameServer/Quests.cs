@@ -33,6 +33,7 @@ namespace GameServer
 		{
 			server.On(Activity, LoginCommon.GetTaskList, OnList);
 			server.On(Activity, LoginCommon.GetTaskreceive, OnClaim);
+			Profile.QuestPoint = u => Array.Exists(All, q => q.Progress(u) >= q.Goal && !State.Of(claimed, u.Id).Contains(q.Id));
 		}
 
 		private void OnList(Session session, byte[] data)

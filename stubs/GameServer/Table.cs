@@ -342,6 +342,10 @@ namespace GameServer
 				live[i].Coin += share;
 				wins.Add(new KeyValuePair<Seat, long>(live[i], share));
 			}
+			foreach (Seat s in Seated.Where(x => x.InHand && x.Session?.User != null))
+			{
+				Profile.Record(s.Session.User, s.Put > (s.Chair == Small ? Blind : s.Chair == Big ? 2 * Blind : 0), wins.Where(w => w.Key == s).Sum(w => w.Value), s.Live ? Hand(s) : new List<int>());
+			}
 			Status = Wait;
 			Actor = -1;
 			OnWin(wins);

@@ -17,6 +17,7 @@ namespace GameServer
 		public string BindPhone = string.Empty;
 		public int Level = 1;
 		public int Vip;
+		public int VipDays;
 		public long Coin;
 		public int Cards;
 		public long Diamond;
@@ -27,6 +28,7 @@ namespace GameServer
 		public int VPNum;
 		public int MaxWin;
 		public string MaxCard = string.Empty;
+		public long MaxScore;
 		public int Point;
 		public string Token = string.Empty;
 		public string AuthCode;
@@ -43,6 +45,7 @@ namespace GameServer
 				BindPhone = BindPhone,
 				UserLevel = Level,
 				UserVip = Vip,
+				VipDays = VipDays,
 				UserCoin = Coin,
 				Cards = Cards,
 				UserDiamond = Diamond,
