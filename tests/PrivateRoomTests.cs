@@ -119,13 +119,13 @@ namespace Tests
 		[Fact]
 		public void ALoserBuysChipsAgain()
 		{
-			// With this deck the second player's all-in beats the master, who calls it.
+			// With this deck the second player's all-in beats the master, who goes all-in too.
 			using var server = new Tests.Server("GAME_DECK_SEED=0");
 			using var tester = Hall(server);
 			using var vip = Hall(server, "vipuser01");
 			Started(tester, vip);
 			Play(vip, "Seat9/imgOpType/TextOpType: AllIn", "call TexasGameView.OnAllIn");
-			Play(tester, "Seat9/imgOpType/TextOpType: Call", "click btnCall");
+			Play(tester, "Seat9/imgOpType/TextOpType: AllIn", "click btnAllIn");
 			var screen = tester.RunUntil("buy counters again", "wait 1");
 			Assert.Contains("Seat9/Info/imgCoin/TextCoin: 0", screen);
 			Assert.Contains("Seat4/Info/imgCoin/TextCoin: 20000", screen);
