@@ -66,7 +66,10 @@ public class AddfriendManager : MonoBehaviour {
     {
         // Clears the static reference so Instance reads null once the panel closes, instead of a
         // destroyed object.
-        instnace = null;
+        if (instnace == this)
+        {
+            instnace = null;
+        }
 
     }
 
