@@ -73,8 +73,11 @@ namespace AssemblyCSharp {
 			Buffer.BlockCopy(nData, 0, mCacheBuffer, mBufferLen, nLen);
 			mBufferLen += nLen;
 			
-			// A return of 0 or the negative error code leaves the cached bytes unconsumed.
+			// A return of 0 leaves the cached bytes unconsumed; the negative error code discards them.
 			int nConsumedSize = handleRecvData(nContainer, mCacheBuffer, mBufferLen);
+			if (nConsumedSize < 0) {
+				mBufferLen = 0;
+			}
 
 			if (nConsumedSize > 0 && mBufferLen >= nConsumedSize) {
 				// Moves leftover bytes of a partial frame to the front of the cache so the next
