@@ -613,12 +613,10 @@ namespace AssemblyCSharp
                 if (GameInfo.Language == 0)
                 {
                     TipManager.Instance.SetTipInfo("Gold inadequate!", TipType.Normal);
-                    return;
                 }
                 else if (GameInfo.Language == 1)
                 {
                     TipManager.Instance.SetTipInfo("金幣不足！", TipType.Normal);
-                    return;
                 }
 
                 GameLogoutInfo logout = new GameLogoutInfo();
@@ -825,7 +823,7 @@ namespace AssemblyCSharp
             else
             {
                 double seconds = (System.DateTime.Now - FocusTime).TotalSeconds;
-                if (seconds - 60 * 5 >= 0)
+                if (FocusTime != default(DateTime) && seconds - 60 * 5 >= 0)
                 {
                     UITool.instance.OutTime();
                 }
