@@ -67,8 +67,8 @@ public class AssetDownLoadUtil : MonoBehaviour
         }
         else
         {
-            // Only one callback and module name are kept, so starting a second module before the
-            // first ends sends the completion to the later one.
+            // The callback and module name set here are taken by the download started below, so
+            // each module reports its own completion.
             mCallback= nCallback;
             mCacheModule = nModuleName;
             mModuleMap.Add(nModuleName, false);
@@ -103,6 +103,7 @@ public class AssetDownLoadUtil : MonoBehaviour
 
     private IEnumerator LoadJsonData(string nSrcJsonUrl, string nModuleName)
     {
+        dlg_OnAssetBundleDownLoadOver nCallback = mCallback;
         WWW nJsonLoader = new WWW(nSrcJsonUrl);
         yield return nJsonLoader;
 
@@ -121,7 +122,7 @@ public class AssetDownLoadUtil : MonoBehaviour
             }
 
             //下载数据到本地
-            DownLoadAssets2LocalWithDependencies(GetRootUrl() +"/" + nModuleName +"ABS", (string)mJsonData["Manifest"], mAssetFileNameAndHashs, LoadAssetBundle.ins.GetPath() +"/" +nModuleName,OnDownloadCompelete);
+            DownLoadAssets2LocalWithDependencies(GetRootUrl() +"/" + nModuleName +"ABS", (string)mJsonData["Manifest"], mAssetFileNameAndHashs, LoadAssetBundle.ins.GetPath() +"/" +nModuleName,() => { mCacheModule = nModuleName; mCallback = nCallback; OnDownloadCompelete(); });
         }
     }
 
@@ -173,6 +174,7 @@ public class AssetDownLoadUtil : MonoBehaviour
                 if (!string.IsNullOrEmpty(nServerUrl.error))
                 {
                     Debug.LogError("ereror~~~~~:" + nServerUrl.error);
+                    yield break;
                 }
                 Debug.Log(nServerUrl.bytes.Length);
                 //解析总依赖文件
@@ -228,11 +230,20 @@ public class AssetDownLoadUtil : MonoBehaviour
                 {
                     yield return new WaitForSeconds(0.2f);
                 }
-                // Failed downloads are skipped silently, and the old file has already been
-                // deleted.
+                // A failed download stops the update before completion is reported; the old file
+                // has already been deleted.
                 if (wwwAsset.error == null)
                 {
                     SaveAsset2LocalFile(nSavePath, item.Key, wwwAsset.bytes, wwwAsset.bytes.Length);
+                }
+                else
+                {
+                    Debug.LogError("[ AssetDownload ] download failed " + item.Key + ":" + wwwAsset.error);
+                    if (nLocalAssetBuddle != null)
+                    {
+                        nLocalAssetBuddle.Unload(true);
+                    }
+                    yield break;
                 }
 
             }
@@ -244,7 +255,7 @@ public class AssetDownLoadUtil : MonoBehaviour
         }
         if (OnDownloadOver != null)
         {
-            // Runs after the loop even if some bundles failed to download.
+            // Runs after the loop only when every needed bundle was saved.
             OnDownloadOver();
         }
     }
