@@ -120,8 +120,8 @@ public class BlendManager : MonoBehaviour
         StartCoroutine(StartTimeDown());
         ResultCode phonenum = new ResultCode();
         phonenum.UserId = Facade.GetFacade().data.userInfo.UserId;
-        // "+86" is appended to the number, not the dropdown prefix.
-        phonenum.PhoneNum = nStrPhoneNum + "+86";
+        // The dropdown prefix is appended to the number.
+        phonenum.PhoneNum = nStrPhoneNum + sPhoneType;
         AssemblyCSharp.MessageControl.GetControl().SendData(1, 19, MessageExtensions.ToByteArray(phonenum));
     }
 
@@ -145,8 +145,6 @@ public class BlendManager : MonoBehaviour
         UserBindPhone m_blend = new UserBindPhone();
         m_blend.UserID = Facade.GetFacade().data.userInfo.UserId;
         m_blend.BindPhone = nStrPhoneNum +sPhoneType;
-        // This overwrites the line above, so the selected prefix is never sent.
-        m_blend.BindPhone = nStrPhoneNum + "+86" ;
         m_blend.AuthCode = nStrKeyCode;
         MessageControl.GetControl().SendData(1, 17, MessageExtensions.ToByteArray(m_blend));
         Debug.Log("发送绑定");

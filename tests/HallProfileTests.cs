@@ -111,7 +111,7 @@ namespace Tests
 			Guest(c);
 			c.RunUntil("PlayGames_text", "call UIHallMain.showPersonalInfo", "wait 1");
 			c.Run("call PersonalManager.BlendButton", "wait 0.5", "type phone_Text/InputField 13900000001", "click key_Text/btnGet", "wait 1");
-			var code = Regex.Match(server.Output, "SMS to 13900000001\\+86: code (\\d+)").Groups[1].Value;
+			var code = Regex.Match(server.Output, "SMS to 13900000001\\+855: code (\\d+)").Groups[1].Value;
 			var bound = c.RunUntil("Binding successfully", "type key_Text/InputField " + code, "click BlendInfo_Window(Clone)/BackGround_image/sure_Button", "wait 1");
 			Assert.Contains("PersonalInfo_Window(Clone)/tPhone: 13900000001", bound);
 			Assert.DoesNotContain("BlendInfo_Window", bound);
@@ -162,7 +162,7 @@ namespace Tests
 			c.Run("call PersonalManager.BlendButton", "wait 0.5");
 			Assert.Contains("has been bound by another account", c.Run("type phone_Text/InputField 13800000000", "click key_Text/btnGet", "wait 1"));
 			c.Run("call TipManager.OnSure", "call BlendManager.CloseButton", "call PersonalManager.BlendButton", "wait 0.5", "type phone_Text/InputField 13900000002", "click key_Text/btnGet", "wait 1");
-			var code = Regex.Match(server.Output, "SMS to 13900000002\\+86: code (\\d+)").Groups[1].Value;
+			var code = Regex.Match(server.Output, "SMS to 13900000002\\+855: code (\\d+)").Groups[1].Value;
 			var wrong = c.Run("type key_Text/InputField " + (code == "999999" ? "999998" : "999999"), "click BlendInfo_Window(Clone)/BackGround_image/sure_Button", "wait 1");
 			Assert.Contains("Please enter the correct test message.", wrong);
 			// A code is good only for the last number it was sent to.

@@ -20,7 +20,7 @@ namespace GameServer
 
 			Users users = new Users();
 			User tester = users.Add("tester01", GameInfo.UserMd5("12345678" + "tester01"), string.Empty, "tester01", string.Empty);
-			tester.BindPhone = "13800000000+86";
+			tester.BindPhone = "13800000000+855";
 
 			Server server = new Server(host, port);
 			new Login(server, users, httpBase, version);
