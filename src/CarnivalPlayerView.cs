@@ -545,8 +545,8 @@ public class CarnivalPlayerView : MonoBehaviour
             Destroy(obj);
         }));
 
-        // This assumes the seat has a timer image. A seat without imgTime would throw here.
-        if (imgTime.transform.childCount > 0)
+        // The win effect is shown only when the seat has a timer image with an effect child.
+        if (imgTime != null && imgTime.transform.childCount > 0)
         {
             imgTime.transform.GetChild(0).gameObject.SetActive(true);
             //获得奖牌图标
@@ -600,7 +600,10 @@ public class CarnivalPlayerView : MonoBehaviour
                 imgCards[i].transform.GetChild(0).gameObject.SetActive(false);
             }
         }
-        objBnaker.SetActive(false);
+        if (objBnaker != null)
+        {
+            objBnaker.SetActive(false);
+        }
 
         for (int i = 0; i < cardType.childCount; i++)
         {
