@@ -46,12 +46,13 @@ public class CarnivalResultView : MonoBehaviour
     {
         Init();
 
-        // When language 1 is set, the alternate effects replace the default set. Init has already
-        // hidden only the default set at that point.
+        // When language 1 is set, the alternate effects replace the default set. Init runs again
+        // after the swap so the alternate set is hidden as well.
         if (GameInfo.Language == 1)
         {
             winEffect = new GameObject[0];
             winEffect = winEffectCN;
+            Init();
         }
     }
 
