@@ -36,6 +36,7 @@ public class ChangeHeadManager : MonoBehaviour
             if (download_image_url2 == Facade.GetFacade().data.userInfo.UserIcon)
             {
                 lastChoose = temptrs;
+                headNum = i;
                 lastChoose.GetChild(1).gameObject.SetActive(true);
             }
         }
@@ -49,8 +50,8 @@ public class ChangeHeadManager : MonoBehaviour
         lastChoose = father;
     }
     /// <summary>
-    /// headNum starts at 0, so confirming without a click sends avatar 1. The new URL goes out on
-    /// 1/15 and the window closes.
+    /// headNum starts at the current avatar's index (0 if none matched), so confirming without a
+    /// click keeps it. The new URL goes out on 1/15 and the window closes.
     /// </summary>
     public void SureBtnClick()
     {

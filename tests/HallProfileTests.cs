@@ -101,6 +101,12 @@ namespace Tests
 			var done = c.RunUntil("Successfully Modified", "click Head3/Image", "call ChangeHeadManager.SureBtnClick", "wait 1");
 			Assert.DoesNotContain("ChangeHead_Window", done);
 			Game.Until(() => Regex.Matches(server.Output, "GET /h5_user_photo/03.png").Count >= 3, 10, "new head not shown");
+			// The picker opens on the current avatar: confirming without a click keeps it.
+			c.Run("call TipManager.OnSure", "call PersonalManager.ChangeHeadButton", "wait 1");
+			Game.Until(() => Regex.Matches(server.Output, "GET /h5_user_photo/04.png 200").Count == 2, 10, "avatars not loaded");
+			var shown = Regex.Matches(server.Output, "GET /h5_user_photo/03.png").Count;
+			c.RunUntil("Successfully Modified", "call ChangeHeadManager.SureBtnClick", "wait 1");
+			Game.Until(() => Regex.Matches(server.Output, "GET /h5_user_photo/03.png").Count >= shown + 2, 10, "the head changed");
 		}
 
 		[Fact]
