@@ -82,7 +82,7 @@ public class ChangePassword : MonoBehaviour
         StartCoroutine(StartTimeDown());
         Define.ResultCode data = new Define.ResultCode();
         data.Account = nStrAccount;
-        data.PhoneNum = nStrPhoneNum + "+86";
+        data.PhoneNum = nStrPhoneNum + sPhoneType;
         MessageControl.GetControl().SendData(1, 18, data.ToByteArray());
     }
     private IEnumerator StartTimeDown()

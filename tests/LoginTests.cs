@@ -74,7 +74,7 @@ namespace Tests
 			using var server = new Server();
 			using var client = Open(server);
 			client.Run("call ViewLogin.OnReset", "type inputAccount tester01", "type inputPhone 13800000000", "call ChangePassword.OnGetKey", "wait 1");
-			var code = Regex.Match(server.Output, @"SMS to 13800000000\+86: code (\d{6})").Groups[1].Value;
+			var code = Regex.Match(server.Output, @"SMS to 13800000000\+855: code (\d{6})").Groups[1].Value;
 			Assert.Contains(Tip + "Please enter the correct test message.",
 				client.Run("type inputKey 000000", "type inputPassword newpass99", "call ChangePassword.OnSure", "wait 1"));
 			Assert.Contains("TextTip: Reset successfully", client.Run("type inputKey " + code, "call ChangePassword.OnSure", "wait 1"));
