@@ -271,9 +271,8 @@ public class ClassicsGameManager : MonoBehaviour
                     if (info.Players[i].VipLevel < Facade.GetFacade().data.userInfo.UserVip)
                     {
                         TableUserList.Instance.userlistinfos.Add(info.Players[i]);
-                        // Here infosnum takes the index in info.Players, not the list position,
-                        // unlike the rebuild in OnUserJoinGame.
-                        TableUserList.Instance.infosnum.Add(i);
+                        // infosnum takes the list position, matching the rebuild in OnUserJoinGame.
+                        TableUserList.Instance.infosnum.Add(TableUserList.Instance.userlistinfos.Count - 1);
 
                     }
                    
