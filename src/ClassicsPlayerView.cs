@@ -70,7 +70,7 @@ public class ClassicsPlayerView : MonoBehaviour
 		tBetCount = transform.Find ("imgBet/TextBetCount").GetComponent<Text> ();
         tOpType = transform.Find("imgOpType/TextOpType").GetComponent<Text>();
 
-		// The banker marker is optional here, yet ShowBanker and Clear use it without a check.
+		// The banker marker is optional; ShowBanker and Clear skip it when it is missing.
 		if (transform.Find ("imgBanker") != null)
 		{
 			objBnaker = transform.Find ("imgBanker").gameObject;
@@ -276,7 +276,10 @@ public class ClassicsPlayerView : MonoBehaviour
 
 	public void ShowBanker (bool isShow)
 	{
-		objBnaker.SetActive (isShow);
+		if (objBnaker != null)
+		{
+			objBnaker.SetActive (isShow);
+		}
 	}
 
 	public void ShowCardType (int nType)
@@ -500,7 +503,7 @@ public class ClassicsPlayerView : MonoBehaviour
 		}));
 		// The win effect sits under the timer: its first child is turned on and the particles in
 		// that child's first child are played.
-		if (imgTime.transform.childCount > 0)
+		if (imgTime != null && imgTime.transform.childCount > 0)
 		{
 			imgTime.transform.GetChild (0).gameObject.SetActive (true);
 			imgTime.transform.GetChild (0).transform.GetChild (0).gameObject.SetActive (true);
@@ -548,7 +551,10 @@ public class ClassicsPlayerView : MonoBehaviour
                 imgCards[i].transform.GetChild(0).gameObject.SetActive(false);
             }
         }
-        objBnaker.SetActive(false);
+        if (objBnaker != null)
+        {
+            objBnaker.SetActive(false);
+        }
         for (int i = 0; i < cardType.childCount; ++i)
         {
             cardType.GetChild(i).gameObject.SetActive(false);
