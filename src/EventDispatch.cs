@@ -20,14 +20,14 @@ public class EventDispatch {
 	/// <summary>
 	/// Handlers run in registration order, outside the lock, so a handler may itself call
 	/// addEventHandler or removeEventHandler without deadlocking. Changing the same main/sub list
-	/// while it is being iterated makes the List enumerator throw.
+	/// while it is being iterated affects only later dispatches.
 	/// </summary>
 	public void Dispatch (EventUnit nData) {
 		IEnumerator<OnEventHandler> itr = null;
 
 		lock (mMutex) {
 			if (mEvent.ContainsKey (nData.head.mcmd) && mEvent[nData.head.mcmd].ContainsKey (nData.head.scmd)) {
-				itr = mEvent[nData.head.mcmd][nData.head.scmd].GetEnumerator ();
+				itr = new List<OnEventHandler> (mEvent[nData.head.mcmd][nData.head.scmd]).GetEnumerator ();
 			}
 		}
 
