@@ -57,9 +57,12 @@ public class MailManager : MonoBehaviour
 
     void OnDestroy()
     {
-        // This also runs when the duplicate is destroyed, which clears ins even though the first
-        // window is still open.
-        ins = null;
+        // Only the instance held in ins clears it, so a destroyed duplicate leaves the first
+        // window's reference in place.
+        if (ins == this)
+        {
+            ins = null;
+        }
     }
 
     public void CloseButtonClick()
@@ -128,6 +131,8 @@ public class MailManager : MonoBehaviour
         if (UserMailData.Instance.mailsData.Count > 0)
         {
             backage.transform.parent.gameObject.SetActive(true);
+            textTip.gameObject.SetActive(false);
+            right.SetActive(true);
             // cellNumber follows the count only below 10. At 10 or more it keeps its previous
             // value.
             if (UserMailData.Instance.mailsData.Count < 10)
