@@ -52,5 +52,10 @@ public class MessageUI : MonoBehaviour {
             this.scrollcontroller.CellMovemun = 320f;
             this.scrollcontroller.InitializeWithData(UserFriendMessage.Instance.usedata);
         }
+        else
+        {
+            this.scrollcontroller.CellMovemun = 320f;
+            this.scrollcontroller.InitializeWithData(UserFriendMessage.Instance.usedata);
+        }
     }
 }
