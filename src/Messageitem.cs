@@ -45,6 +45,7 @@ public class Messageitem : ScrollableCell {
             // An index past the end of infos hides the row instead of reading out of range.
             if ((int)DataObject<    UserFriendMessage.Instance.infos.Count)
             {
+                this.gameObject.SetActive(true);
                 // VIP levels are shifted down by one to index the badge array; a result of 0 or
                 // below shows no badge, and the badge array must be longer than the highest level
                 // minus one.
