@@ -33,6 +33,10 @@ public class MyfriendItem : ScrollableCell {
             {
                 // Badge index is the VIP level minus one; levels 1 and below show no badge, and
                 // the Vip array must cover every higher level.
+                for (int i = 0; i < this.Vip.Length; i++)
+                {
+                    this.Vip[i].SetActive(false);
+                }
                 VipNUm = UserFriendlist.Instance.infos[(int)dataObject].UserVip - 1;
                 if (VipNUm > 0)
                 {
