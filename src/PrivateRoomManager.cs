@@ -58,7 +58,8 @@ public class PrivateRoomManager : MonoBehaviour
 
     public void OnDestroy()
     {
-        instance = null;
+        if (instance == this)
+            instance = null;
     }
 
     /// <summary>
