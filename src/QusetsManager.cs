@@ -35,7 +35,7 @@ public class QusetsManager : MonoBehaviour
 
     public void OnDestroy()
     {
-        instance = null;
+        if (instance == this) instance = null;
     }
 
     /// <summary>
