@@ -101,7 +101,10 @@ public class RoomlistManager : MonoBehaviour
 
     void OnDestroy()
     {
-        instance = null;
+        if (instance == this)
+        {
+            instance = null;
+        }
 
 
     }
