@@ -76,6 +76,10 @@ public class SearchaddFriend : MonoBehaviour {
             // Same badge rule as the list rows: level minus one, nothing shown for levels 1 and
             // below.
             int j = info.UserVip - 1;
+            for (int i = 0; i < this.Vip.Length; i++)
+            {
+                this.Vip[i].SetActive(false);
+            }
             if (j>0)
             {
                 this.Vip[j].SetActive(true);
