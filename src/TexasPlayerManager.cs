@@ -65,7 +65,8 @@ public class TexasPlayerManager : MonoBehaviour
     }
     public void OnDestroy()
     {
-        instance = null;
+        if (instance == this)
+            instance = null;
     }
 
 
