@@ -587,7 +587,7 @@ public class TexasPlayerView : MonoBehaviour {
             Destroy(obj);
        }));
         // The win glow lives under the timer ring; seats without that child skip the effect.
-        if (imgTime.transform.childCount > 0)
+        if (imgTime != null && imgTime.transform.childCount > 0)
         {
             imgTime.transform.GetChild(0).gameObject.SetActive(true);
             imgTime.transform.GetChild(0).transform.GetChild(0).gameObject.SetActive(true);
@@ -636,7 +636,10 @@ public class TexasPlayerView : MonoBehaviour {
                 imgCards[i].transform.GetChild(0).gameObject.SetActive(false);
             }
         }
-        objBnaker.SetActive(false);
+        if (objBnaker != null)
+        {
+            objBnaker.SetActive(false);
+        }
 
         for(int i = 0; i < cardType.childCount; i++)
         {
