@@ -47,7 +47,10 @@ public class TexasSettlementManager : MonoBehaviour
     }
     void OnDestroy()
     {
-        instance = null;
+        if (instance == this)
+        {
+            instance = null;
+        }
     }
     public void CloseWindow()
     {
