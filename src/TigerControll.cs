@@ -41,6 +41,7 @@ public class TigerControll : MonoBehaviour {
     private void AddEventListen()
     {
         GameMsgHandle.Instance.NotifyStandUpEvent += OnNotifyStandUp;
+        GameMsgHandle.Instance.NotifyTreasureEvent += OnNotifyTreasure;
         Debug.Log("AddEventListen————————————————");
     }
 
@@ -50,6 +51,7 @@ public class TigerControll : MonoBehaviour {
     private void RemoveEventListen()
     {
         GameMsgHandle.Instance.NotifyStandUpEvent -= OnNotifyStandUp;
+        GameMsgHandle.Instance.NotifyTreasureEvent -= OnNotifyTreasure;
         Debug.Log("RemoveEventListen——————————————");
     }
 
