@@ -32,7 +32,8 @@ public class UILoading : MonoBehaviour
             {
                 // coroutine is only set by LoadGame. Loads started through OnBtnClick_LoadGame
                 // leave it null here.
-                StopCoroutine(coroutine);
+                if (coroutine != null)
+                    StopCoroutine(coroutine);
                 gameObject.SetActive(false);
             }
         }
