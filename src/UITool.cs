@@ -41,7 +41,7 @@ public class UITool : MonoBehaviour {
                 PlayerPrefs.SetInt("language", 0);
                 isE = 0;
             }
-            if (Application.systemLanguage == SystemLanguage.Chinese)
+            if (Application.systemLanguage == SystemLanguage.Chinese || Application.systemLanguage == SystemLanguage.ChineseSimplified || Application.systemLanguage == SystemLanguage.ChineseTraditional)
             {
                 Debug.LogError("語言1");
                 GameInfo.Language = 1;

@@ -25,7 +25,9 @@ namespace UnityEngine
 	public enum SystemLanguage
 	{
 		Chinese = 6,
-		English = 10
+		English = 10,
+		ChineseSimplified = 40,
+		ChineseTraditional = 41
 	}
 
 	public static class Application
