@@ -105,13 +105,11 @@ public class ViewLogin : MonoBehaviour
                 {
                     TipManager.Instance.SetTipInfo("Network Connection Failed!",
                          TipType.Normal);
-                    return;
                 }
                 if (GameInfo.Language == 1)
                 {
                     TipManager.Instance.SetTipInfo("網絡連接失敗！",
     TipType.Normal);
-                    return;
                 }
                 Destroy(mWaitingEntity);
                 UnityEngine.Debug.LogError("关闭按钮—————————————————1");

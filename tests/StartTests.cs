@@ -19,14 +19,20 @@ namespace Tests
 		}
 
 		[Fact]
-		public void WithoutServerTheLoginScreenSaysTheConnectionFailed()
+		public void WithoutServerTheLoginScreenSaysTheConnectionFailedAndTriesAgain()
 		{
-			var server = new Server();
+			using var server = new Server();
 			server.Dispose();
 			using var client = new Client(server);
 			var screen = client.Run("wait 6");
 			Assert.Contains("WaitingView(Clone)/Text", screen);
 			Assert.Contains("Network Connection Failed!", screen);
+			// Every five seconds the login screen tries again: the server comes up after the first
+			// try has given up.
+			client.Run("wait 5");
+			server.Start();
+			Assert.DoesNotContain("WaitingView", client.Run("wait 6"));
+			Assert.Contains("connected", server.Output);
 		}
 	}
 }
