@@ -57,7 +57,8 @@ public class ClassicsPlayerManager : MonoBehaviour
     }
     public void OnDestroy()
     {
-        instance = null;
+        if (instance == this)
+            instance = null;
 
     }
     public void OnClickclose()

@@ -88,7 +88,8 @@ public class CreatRoomMas : MonoBehaviour
     
     private void OnDestroy()
     {
-        instance = null;
+        if (instance == this)
+            instance = null;
     }
 
     public void CloseOnclick()
