@@ -301,9 +301,11 @@ public class CarnivalPlayerView : MonoBehaviour
     //隐藏或者显示庄家标志的方法
     public void ShowBanker(bool isShow)
     {
-        // This throws on a seat prefab without imgBanker, because Init leaves objBnaker null in
-        // that case.
-        objBnaker.SetActive(isShow);
+        // A seat prefab without imgBanker leaves objBnaker null, and the mark is skipped.
+        if (objBnaker != null)
+        {
+            objBnaker.SetActive(isShow);
+        }
     }
 
     //牌型提示

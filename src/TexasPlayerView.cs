@@ -342,7 +342,10 @@ public class TexasPlayerView : MonoBehaviour {
     /// <param name="isShow"></param>
     public void ShowBanker(bool isShow)
     {
-        objBnaker.SetActive(isShow);
+        if (objBnaker != null)
+        {
+            objBnaker.SetActive(isShow);
+        }
     }
 
     /// <summary>
