@@ -49,6 +49,10 @@ public class Messageitem : ScrollableCell {
                 // VIP levels are shifted down by one to index the badge array; a result of 0 or
                 // below shows no badge, and the badge array must be longer than the highest level
                 // minus one.
+                for (int i = 0; i < this.Vip.Length; i++)
+                {
+                    this.Vip[i].SetActive(false);
+                }
                 VipNum = UserFriendMessage.Instance.infos[(int)dataObject].UserVip -1;
 
                 if (VipNum>0)

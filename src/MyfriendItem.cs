@@ -31,6 +31,7 @@ public class MyfriendItem : ScrollableCell {
             // Rows whose index is past the friend count are hidden rather than filled.
             if ((int)dataObject < UserFriendlist.Instance.infos.Count)
             {
+                this.gameObject.SetActive(true);
                 // Badge index is the VIP level minus one; levels 1 and below show no badge, and
                 // the Vip array must cover every higher level.
                 for (int i = 0; i < this.Vip.Length; i++)
