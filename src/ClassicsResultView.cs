@@ -51,9 +51,10 @@ public class ClassicsResultView : MonoBehaviour
         if (GameInfo.Language == (int)LanguageType.Chinese)
         {
             // In Chinese the effect set is swapped for winEffectCN, so both arrays must hold the
-            // same hand order.
+            // same hand order. Init runs again so the swapped-in set starts hidden too.
             winEffect = new GameObject[0];
             winEffect = winEffectCN;
+            Init();
         }
     }
 

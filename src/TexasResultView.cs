@@ -50,11 +50,12 @@ public class TexasResultView : MonoBehaviour {
 
 	void Start () {
         Init();
-        // Language 1 swaps in the Chinese effect set. Init has already run on the default set.
+        // Language 1 swaps in the Chinese effect set; Init runs again so it starts hidden too.
         if(GameInfo.Language == 1)
         {
             winEffect = new GameObject[0];
             winEffect = winEffectCN;
+            Init();
         }
 	}
 
