@@ -50,7 +50,6 @@ public class CarnivalResultView : MonoBehaviour
         // after the swap so the alternate set is hidden as well.
         if (GameInfo.Language == 1)
         {
-            winEffect = new GameObject[0];
             winEffect = winEffectCN;
             Init();
         }

@@ -52,7 +52,6 @@ public class ClassicsResultView : MonoBehaviour
         {
             // In Chinese the effect set is swapped for winEffectCN, so both arrays must hold the
             // same hand order. Init runs again so the swapped-in set starts hidden too.
-            winEffect = new GameObject[0];
             winEffect = winEffectCN;
             Init();
         }

@@ -53,7 +53,6 @@ public class TexasResultView : MonoBehaviour {
         // Language 1 swaps in the Chinese effect set; Init runs again so it starts hidden too.
         if(GameInfo.Language == 1)
         {
-            winEffect = new GameObject[0];
             winEffect = winEffectCN;
             Init();
         }
