@@ -41,6 +41,7 @@ public class SetManager : MonoBehaviour
             PlayerPrefs.SetInt("language", 0);
             GameInfo.Language = 0;
         }
+        UITool.instance.isE = GameInfo.Language;
         // setLanguage is assigned in Start, so this must not run before Start has completed.
         setLanguage._Language = language;
         setLanguage.ApplyLanguage();

@@ -77,6 +77,7 @@ public class ViewLogin : MonoBehaviour
             PlayerPrefs.SetInt("language", 0);
             GameInfo.Language = 0;
         }
+        UITool.instance.isE = GameInfo.Language;
         setLanguage._Language = language;
         setLanguage.ApplyLanguage();
     }

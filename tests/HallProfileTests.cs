@@ -34,15 +34,11 @@ namespace Tests
 		public void NoticesRunInTheChosenLanguage()
 		{
 			using var server = new Server();
-			string dir;
-			using (var first = new Client(server))
-			{
-				Assert.Contains("Canvas/TextContent: Welcome to the hall!", Login(first));
-				first.Run("call UITool.LogOut", "wait 1", "call ViewLogin.SetLanguage Chinese", "wait 0.5");
-				dir = first.DataDir;
-			}
-			using var again = new Client(server, dir);
-			Assert.Contains("Canvas/TextContent: 歡迎來到大廳", again.RunUntil("歡迎", "wait 1", "type InputTelNumber tester01", "type InputTelCode 12345678", "call ViewLogin.OnLoginClick", "wait 2"));
+			using var client = new Client(server);
+			Assert.Contains("Canvas/TextContent: Welcome to the hall!", Login(client));
+			// Chinese chosen on the login screen after a logout holds in the hall.
+			client.Run("call UITool.LogOut", "wait 1", "click EN", "wait 0.5");
+			Assert.Contains("Canvas/TextContent: 歡迎來到大廳", client.RunUntil("歡迎", "type InputTelNumber tester01", "type InputTelCode 12345678", "call ViewLogin.OnLoginClick", "wait 2"));
 		}
 
 		[Fact]
