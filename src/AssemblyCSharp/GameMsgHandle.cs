@@ -242,7 +242,7 @@ namespace AssemblyCSharp
             dispatch.addEventHandler(1, 13, OnVersion);
             dispatch.addEventHandler(1, 2, OnLoginResponse);
             dispatch.addEventHandler(1, 1000, ErrorMessage);
-            dispatch.addEventHandler(1, 22, OnLoginResponse);
+            dispatch.addEventHandler(1, 22, OnFacebookLoginResponse);
             Debug.Log("GameControl  ~~~OnInit");
 
         }
@@ -270,7 +270,7 @@ namespace AssemblyCSharp
             dispatch.removeEventHandler(1, 1000, ErrorMessage);
             dispatch.removeEventHandler(1, 2, OnLoginResponse);
 
-            dispatch.removeEventHandler(1, 22, OnLoginResponse);
+            dispatch.removeEventHandler(1, 22, OnFacebookLoginResponse);
 
             Debug.LogError("GameControl  ~~~OnDestroy");
         }
