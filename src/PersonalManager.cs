@@ -105,7 +105,8 @@ public class PersonalManager : MonoBehaviour {
 
     private void OnDestroy()
     {
-        ins = null;
+        if (ins == this)
+            ins = null;
     }
 
     /// <summary>  
@@ -293,8 +294,6 @@ public class PersonalManager : MonoBehaviour {
             Signature_InputField.text = string.Empty;
             return ;
         }
-        Linshisgintrue = Signature_InputField.text;
-
         Define.UpdateUserSign data = new Define.UpdateUserSign();
         data.UserID = (int)Facade.GetFacade().data.userInfo.UserId;
         data.Sign = Signature_InputField.text;

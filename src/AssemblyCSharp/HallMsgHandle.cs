@@ -355,11 +355,18 @@ namespace AssemblyCSharp
             }
         }
         /// <summary>
-        /// The success tip is shown before the result is checked, so it appears even on failure; on
-        /// failure the field is reset to the value stored in Linshisgintrue.
+        /// On failure the field is reset to the signature shown before the edit, kept in
+        /// Linshisgintrue; on success that becomes the new signature.
         /// </summary>
         void NotifyAlterSignature(byte[] data)
         {
+            UpdateUserSign Data_ = UpdateUserSign.Parser.ParseFrom(data);
+            if (!Data_.IsSuccess)
+            {
+                PersonalManager.ins.Signature_InputField.text = PersonalManager.ins.Linshisgintrue;
+                return;
+            }
+            PersonalManager.ins.Linshisgintrue = Data_.Sign;
             if (GameInfo.Language == 0)
             {
                 TipManager.Instance.SetTipText("Successfully Modified!");
@@ -367,11 +374,6 @@ namespace AssemblyCSharp
             else if (GameInfo.Language == 1)
             {
                 TipManager.Instance.SetTipText("修改成功！");
-            }
-            UpdateUserSign Data_ = UpdateUserSign.Parser.ParseFrom(data);
-            if (!Data_.IsSuccess)
-            {
-                PersonalManager.ins.Signature_InputField.text = PersonalManager.ins.Linshisgintrue;
             }
         }
 
@@ -699,6 +701,7 @@ namespace AssemblyCSharp
             PersonalManager.ins.VPIp.text = (float)System.Math.Round(ipfen, 0) + "%";
             PersonalManager.ins.MaxWin_text.text = Data.Detail.MaxWin + "";
             PersonalManager.ins.Signature_InputField.text = Data.Detail.Signature;
+            PersonalManager.ins.Linshisgintrue = Data.Detail.Signature;
             PersonalManager.ins.ID_text.text = Data.Detail.UserID + "";
             PersonalManager.ins.Name_text.text = Data.Detail.NickName;
             PersonalManager.ins.Gold_text.text = Data.Detail.UserCoin + "";
