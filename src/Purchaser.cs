@@ -597,7 +597,7 @@ public class Purchaser : MonoBehaviour, IStoreListener
         data.Add("orderNo", this.data["data"]["orderNo"].ToString());
         data.Add("succ", 0.ToString());
         StartCoroutine(PostGoogleReturn(googleurl, data, () => {
-            TipManager.Instance.SetTipText(googledata["msg"].ToString());
+            TipManager.Instance.SetTipText(googledata["msg"].ToString().Split('|')[GameInfo.Language]);
             UIHallMain.instance.RefreshCoin();
         }));
         Debug.LogError("购买成功");
