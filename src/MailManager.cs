@@ -137,6 +137,9 @@ public class MailManager : MonoBehaviour
             // value.
             if (UserMailData.Instance.mailsData.Count < 10)
                 backage.cellNumber = UserMailData.Instance.mailsData.Count;
+            // A list refreshed shorter than the selection (the last mail claimed) selects the first.
+            if (lastChoose >= UserMailData.Instance.mailsData.Count)
+                lastChoose = 0;
             backage.scrollController.InitializeWithData(UserMailData.Instance.mailsData);
         }
     }
