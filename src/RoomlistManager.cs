@@ -147,7 +147,7 @@ public class RoomlistManager : MonoBehaviour
             texasui.scrollController.InitializeWithData(PrivateRooms.Instance.roomnum);
             return;
         }
-
+        texasui.scrollController.InitializeWithData(PrivateRooms.Instance.roomnum);
     }
 
     public void ChangeView(int id)
