@@ -54,7 +54,6 @@ public class Sgin : MonoBehaviour
         }
         // signingDay is the index of the next day to sign, so days before it are shown as signed.
         signingDay = UIHallMain.instance.singDay;
-        Day_button[signingDay].SetActive(true);
         for (int f = 0; f < signingDay; f++)
         {
             if (signingDay >= 1)
@@ -66,6 +65,7 @@ public class Sgin : MonoBehaviour
        
         if(!UIHallMain.instance.is_sgin)
         {
+            Day_button[signingDay].SetActive(true);
             diguang[signingDay].SetActive(true);
             Image image = signing[signingDay].GetComponent<Image>();
             image.sprite = Resources.Load("Sgin_Image/qiandaokuang", typeof(Sprite)) as Sprite;
