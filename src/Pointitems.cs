@@ -28,6 +28,7 @@ public class Pointitems : ScrollableCell
             int index = (int)dataObject;
             if (index < UserPointsData.Instance.infos.Count)
             {
+                this.gameObject.SetActive(true);
                 // The top three show a trophy sprite from NO, which needs at least 3 entries; the
                 // rest show the 1-based rank, so index 3 shows 4.
                 if (index < 3)

@@ -32,6 +32,7 @@ public class QuseststaskItem : ScrollableCell //每一个item
             // An index past the end of the quest list hides this row instead of throwing.
             if (ny < UserQusetsTaskData.Instance.infos.Count)
             {
+                this.gameObject.SetActive(true);
                 // Title and Body hold one text per language joined by '|', and GameInfo.Language
                 // picks the part, so each needs at least Language+1 parts. Example: "A|B" with
                 // Language 1 gives "B".

@@ -30,6 +30,7 @@ public class RankLeftitem : ScrollableCell
             int index = (int)dataObject;
             if (index < UserRankData.Instance.infos.Count)
             {
+                this.gameObject.SetActive(true);
                 // Indices 0 to 2 take a trophy from NO, which needs at least 3 sprites; later
                 // indices show the 1-based rank, so index 9 shows 10.
                 if (index < 3)

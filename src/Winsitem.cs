@@ -28,6 +28,7 @@ public class Winsitem : ScrollableCell
             int index = (int)dataObject;
             if (index < UserWinsData.Instance.infos.Count)
             {
+                this.gameObject.SetActive(true);
                 // The first three rows use trophy sprites, so NO needs at least 3; index 5 shows
                 // rank 6.
                 if (index < 3)
