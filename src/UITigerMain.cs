@@ -220,8 +220,8 @@ public class UITigerMain : MonoBehaviour
             HideWinAnim();
             CancelInvoke();
 
-            // The balance is checked against stake × 25 even when free spins remain.
-            if (GetStakeCount() * 25 > Facade.GetFacade().data.userInfo.UserCoin)
+            // The balance is checked against stake × 25 for paid spins only.
+            if (nFreeNum <= 0 && GetStakeCount() * 25 > Facade.GetFacade().data.userInfo.UserCoin)
             {
                 if (GameInfo.Language == 0)
                 {

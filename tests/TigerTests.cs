@@ -133,6 +133,13 @@ namespace Tests
 			Assert.Equal(100000 - 2500 + spins.Sum(s => long.Parse(Field(s, "WinLoseMoney"))), long.Parse(Field(spins.Last(), "UserCoin")));
 			Assert.DoesNotContain("Canvas/FreeCount: ", screen);
 			Assert.Contains(Info + "TxtCoin: " + Field(spins.Last(), "UserCoin") + "\n", screen);
+
+			// Free spins won by the spin that leaves too few coins for a paid one run too.
+			Dispose();
+			Open(Seed((g, win, i) => i < 3 ? Scatters(g) < 3 && win == 0 : Scatters(g) >= 3 && win < 25000, 1000, 1000, 1000, 1000));
+			client.Run("call UITigerMain.OnAddStake", "call UITigerMain.OnAddStake", "call UITigerMain.OnAuto", "call UITigerMain.OnRollingStart");
+			Game.Until(() => Spins().Count == 5, 60, "no free spin on a low balance");
+			Assert.Contains("bet 1000 free 5", Spins().Last());
 		}
 
 		[Fact]
