@@ -64,10 +64,8 @@ public class TexasSettlementManager : MonoBehaviour
         }
         if (PrivateScoreboard.Instance.scoreboardinfos.Count > 0)
         {
-            // When the board has entries, the row count comes from the table user list, not the
-            // score list.
-            settlementListUI.cellNumber = PrivateTableUserList.Instance.userlistinfos.Count;
-            settlementListUI.scrollController.InitializeWithData(PrivateTableUserList.Instance.infosnum);
+            settlementListUI.cellNumber = PrivateScoreboard.Instance.scoreboardinfos.Count;
+            settlementListUI.scrollController.InitializeWithData(PrivateScoreboard.Instance.index);
 
         }
     }

@@ -163,6 +163,8 @@ namespace Tests
 			Assert.Contains("TexasSettlementItem(Clone)/payoff: 50", screen);
 			Assert.Contains("TexasSettlementItem(Clone)/payoff: -50", screen);
 			Assert.Contains("TexasSettlementItem(Clone)/buyindex: 0", screen);
+			// Pressed again, the open board refreshes with both rows.
+			Assert.Contains("TexasSettlementItem(Clone)/userid: 10002", tester.Run("click Settlementbtn", "wait 1"));
 		}
 
 		[Fact]
