@@ -267,9 +267,8 @@ public class TexasGameManager : MonoBehaviour
                 if (info.Players[i].UserId != Facade.GetFacade().data.userInfo.UserId)
                 {
                     PrivateTableUserList.Instance.userlistinfos.Add(info.Players[i]);
-                    // i is the player's index in the snapshot, so infosnum can have gaps where
-                    // this client sits.
-                    PrivateTableUserList.Instance.infosnum.Add(i);
+                    // infosnum takes the list position, matching the rebuild in OnUserJoinGame.
+                    PrivateTableUserList.Instance.infosnum.Add(PrivateTableUserList.Instance.userlistinfos.Count - 1);
                 }
             }
         }
