@@ -125,8 +125,8 @@ public class ClassicsGameManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Removes the seat and any list entry for that chair; both lists are removed at the same index
-    /// to keep them aligned.
+    /// Removes the seat and any list entry for that chair; infosnum drops its last index to stay
+    /// 0..Count-1.
     /// </summary>
     void OnNotifyStandUp(Define.NotifyStandUp notify)
     {
@@ -140,7 +140,7 @@ public class ClassicsGameManager : MonoBehaviour
                 // After RemoveAt the next entry shifts into index i and the loop moves past it, so
                 // only chairs listed once are fully removed.
                 TableUserList.Instance.userlistinfos.RemoveAt(i);
-                TableUserList.Instance.infosnum.RemoveAt(i);
+                TableUserList.Instance.infosnum.RemoveAt(TableUserList.Instance.infosnum.Count - 1);
             }
         }
       

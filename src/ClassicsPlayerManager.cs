@@ -71,6 +71,8 @@ public class ClassicsPlayerManager : MonoBehaviour
     }
     public void Refresh()
     {
+        // The rebuilt rows show unticked, so none stay queued.
+        GameListDataInfo.Instance.ClassicRoomGoList.Clear();
         if (texasPlayerui == null)
         {
             texasPlayerui = transform.Find("kicking").GetComponent<ClassicsPlayerListUI>();
@@ -82,13 +84,14 @@ public class ClassicsPlayerManager : MonoBehaviour
         {
             kichoutbtn.gameObject.SetActive(true);
             texasPlayerui.cellNumber = TableUserList.Instance.userlistinfos.Count;
-            // Binds to infosnum, not the index list that ClassicsPlayerListUI.Refresh builds, so
-            // the cells get whatever values infosnum holds.
+            // Binds to infosnum, which holds 0..Count-1 like the index list of
+            // ClassicsPlayerListUI.Refresh.
             texasPlayerui.scrollController.InitializeWithData(TableUserList.Instance.infosnum);
         }
         else
         {
             kichoutbtn.gameObject.SetActive(false);
+            texasPlayerui.scrollController.InitializeWithData(TableUserList.Instance.infosnum);
         }
 
     }

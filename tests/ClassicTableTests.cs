@@ -99,6 +99,17 @@ namespace Tests
 			vip.Run("call ClassicsPlayerlsItem.OnClickShowbtn", "call ClassicsPlayerManager.KickOutOnclick");
 			Assert.Contains("TextTip: You have been kicked out of the room.", guest.RunUntil("kicked", "wait 0.5"));
 			Assert.Contains("scene GameHall", guest.RunUntil("scene GameHall", "wait 2"));
+			// The open list, pressed again, keeps the robot and drops the tick: Kick kicks nobody.
+			vip.Run("call ClassicsGameView.OnPlayerList", "wait 0.5", "call ClassicsPlayerlsItem.OnClickShowbtn");
+			Assert.Contains("ClassicsPlayerItem(Clone)/userid: Robot", vip.Run("call ClassicsGameView.OnPlayerList", "wait 0.5"));
+			vip.Run("call ClassicsPlayerManager.KickOutOnclick", "wait 1");
+			Assert.Single(server.Output.Split('\n'), l => l.StartsWith("kick "));
+			// The robot kicked, the guest back and gone: the open list shows nobody.
+			vip.Run("call ClassicsGameView.OnPlayerList", "wait 0.5", "call ClassicsPlayerlsItem.OnClickShowbtn", "call ClassicsPlayerManager.KickOutOnclick", "call ClassicsGameView.OnPlayerList");
+			guest.RunUntil("Seat5/Info/TextName", "call UIHallMain.toIdNewRoom 1002", "wait 2");
+			Assert.Contains("ClassicsPlayerItem(Clone)/userid: Guest", vip.Run("call ClassicsGameView.OnPlayerList", "wait 0.5"));
+			Play(guest, "scene GameHall", "click btnFold", "click btnExit");
+			Assert.DoesNotContain("ClassicsPlayerItem(Clone)/", vip.Run("call ClassicsGameView.OnPlayerList", "wait 0.5"));
 		}
 
 		[Fact]
