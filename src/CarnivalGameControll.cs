@@ -569,8 +569,9 @@ public class CarnivalGameControll : MonoBehaviour
     // 增加桌子上玩家
     public void AddPlayer(int nViewID, TexasUserInfo info)
     {
+        if (!isSelfJoin) return;
         // View IDs are 1-based while the children of the player transform are 0-based, so slot n
-        // is child n - 1. A view ID of 0 would index child -1 and throw.
+        // is child n - 1.
         CarnivalPlayerView view = player.GetChild(nViewID - 1).GetComponent<CarnivalPlayerView>();
         if(view == null)
             view = player.GetChild(nViewID - 1).gameObject.AddComponent<CarnivalPlayerView>();
