@@ -223,6 +223,16 @@ public class TexasGameView : MonoBehaviour
 
     void Start()
     {
+        if (GameInfo.Language == (int)EnumLanguage.EN)
+        {
+            EffectCN.SetActive(false);
+            EffectEN.SetActive(true);
+        }
+        else if (GameInfo.Language == (int)EnumLanguage.CN)
+        {
+            EffectCN.SetActive(true);
+            EffectEN.SetActive(false);
+        }
         Init();
     }
 
