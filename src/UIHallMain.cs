@@ -466,7 +466,7 @@ public class UIHallMain : MonoBehaviour
         string coin = Facade.GetFacade().data.userInfo.UserCoin.ToString();
         string phone = Facade.GetFacade().data.userInfo.BindPhone;
 
-        string url = "http://chat.example:8089/im/text/0NE9ME.html";
+        string url = "https://chat.example:8089/im/text/0NE9ME.html";
         url = url + string.Format("?userid={0}&token={1}&phonetype={2}&language={3}&version={4}", userId,GameInfo.tocken, GameInfo.PhoneType, GameInfo.GetLanguage(), "1.0.1");
         WebViewManager.instance.OpenWeb(url);
     }

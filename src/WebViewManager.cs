@@ -10,7 +10,7 @@ public class WebViewManager
 {
     public static WebViewManager instance = new WebViewManager();
 
-    private const string customerServiceUrl = "http://chat.example:8089/im/text/0NE9ME.html";
+    private const string customerServiceUrl = "https://chat.example:8089/im/text/0NE9ME.html";
 
     public void OpenWeb(string url, bool isFull = false)
     {

@@ -174,7 +174,7 @@ namespace Tests
 			Assert.Contains("Sound\ti\t0", prefs);
 			Assert.False(Directory.Exists(bundles));
 			var screen = client.Run("call UIHallMain.OpenSerVice", "call UIHallMain.toActivtiy", "call UIHallMain.OpenH5Game Canvas", "call UIHallMain.toGrand_prix", "call Grand_prixUI.MyEvent");
-			Assert.Contains("OpenURL http://chat.example:8089/im/text/0NE9ME.html?userid=10001&", screen);
+			Assert.Contains("OpenURL https://chat.example:8089/im/text/0NE9ME.html?userid=10001&", screen);
 			Assert.Contains("OpenURL http://127.0.0.1:" + server.HttpPort + "/activity?&gcidx=10001&", screen);
 			Assert.Contains("OpenURL http://127.0.0.1:" + server.HttpPort + "/h5?&gcidx=10001&", screen);
 			Assert.DoesNotContain("no live", screen);
