@@ -1,3 +1,4 @@
+using System.IO;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -35,7 +36,9 @@ namespace Tests
 			using var again = Open(server, dataDir);
 			var screen = again.Run();
 			Assert.Contains("InputTelNumber [input]: tester01", screen);
-			Assert.Contains("InputTelCode [input]: 12345678", screen);
+			// The password is not kept on the device.
+			Assert.DoesNotContain("12345678", File.ReadAllText(Path.Combine(dataDir, "PlayerPrefs.txt")));
+			Assert.DoesNotContain("InputTelCode [input]: 12345678", screen);
 		}
 
 		[Fact]

@@ -229,6 +229,7 @@ namespace AssemblyCSharp
             EventDispatch dispatch = MessageControl.GetDispatch();
             dispatch.addEventHandler(100, 101, GameFastLogin);
             dispatch.addEventHandler(100, 102, GameNotifyStandUp);
+            dispatch.addEventHandler(100, 103, GameNotifyStatus);
             dispatch.addEventHandler(100, 104, GameNotifyTreasure);
             dispatch.addEventHandler(100, 105, GameLogOutNotify);
             //清空角色
@@ -255,6 +256,7 @@ namespace AssemblyCSharp
             EventDispatch dispatch = MessageControl.GetDispatch();
             dispatch.removeEventHandler(100, 101, GameFastLogin);
             dispatch.removeEventHandler(100, 102, GameNotifyStandUp);
+            dispatch.removeEventHandler(100, 103, GameNotifyStatus);
             dispatch.removeEventHandler(100, 104, GameNotifyTreasure);
             dispatch.removeEventHandler(100, 105, GameLogOutNotify);
             //清空角色
@@ -331,7 +333,7 @@ namespace AssemblyCSharp
             else
             {
                 PlayerPrefs.SetString("account", MyInfo.Myinfo.account);
-                PlayerPrefs.SetString("password", MyInfo.Myinfo.password);
+                PlayerPrefs.DeleteKey("password");
 
                 UserLoginRecords records = new UserLoginRecords();
                 records.UserID = replyInfo.UserInfo.UserID;
@@ -402,7 +404,7 @@ namespace AssemblyCSharp
             else
             {
                 PlayerPrefs.SetString("account", MyInfo.Myinfo.account);
-                PlayerPrefs.SetString("password", MyInfo.Myinfo.password);
+                PlayerPrefs.DeleteKey("password");
 
                 UserLoginRecords records = new UserLoginRecords();
                 records.UserID = replyInfo.UserInfo.UserID;
