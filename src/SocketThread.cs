@@ -97,9 +97,6 @@ public class SocketThread
 			}
 
 			Thread.Sleep (100);
-			// The unconditional break ends this loop after one pass, so the ten-second check only
-			// runs once.
-			break;
 		}
 
 		while (isStart) {
