@@ -206,7 +206,7 @@ public class CreatRoomMas : MonoBehaviour
         if (RoomBild.value < 0.9)
         {
             RoomBild.value += 0.166f;
-            RoomBildText(RoomBild.value.ToString("G7"));
+            RoomBildText(RoomBild.value.ToString("G7", System.Globalization.CultureInfo.InvariantCulture));
             subtract.gameObject.SetActive(true);
         }
     }
@@ -216,7 +216,7 @@ public class CreatRoomMas : MonoBehaviour
         if (RoomBild.value > 0)
         {
             RoomBild.value -= 0.166f;
-            RoomBildText(RoomBild.value.ToString("G7"));
+            RoomBildText(RoomBild.value.ToString("G7", System.Globalization.CultureInfo.InvariantCulture));
             add.gameObject.SetActive(true);
         }
     }

@@ -7,9 +7,9 @@ namespace Tests
 	{
 		const string Cell = "Privateitem(Clone)/";
 
-		static Client Hall(Tests.Server server, string account = "tester01")
+		static Client Hall(Tests.Server server, string account = "tester01", params string[] env)
 		{
-			var client = new Client(server);
+			var client = new Client(server, null, env);
 			client.RunUntil("scene GameHall", account == null ? new[] { "wait 1", "call ViewLogin.SendLogin", "wait 2" }
 				: new[] { "wait 1", "type InputTelNumber " + account, "type InputTelCode 12345678", "call ViewLogin.OnLoginClick", "wait 2" });
 			return client;
@@ -72,7 +72,8 @@ namespace Tests
 			using var server = new Tests.Server();
 			using var guest = Hall(server, null);
 			Assert.Contains("Room ticket is insufficient", guest.Run("call UIHallMain.toGoldFriendRoom", "wait 1", "call PrivateRoomManager.CreatRoomOnclick"));
-			using var tester = Hall(server);
+			// A device whose locale writes decimals with a comma.
+			using var tester = Hall(server, "tester01", "LC_ALL=de_DE.UTF-8");
 			var screen = Create(tester, "1234");
 			Assert.Contains("scene GameTexas", screen);
 			Assert.Contains("Canvas/strat", screen);
